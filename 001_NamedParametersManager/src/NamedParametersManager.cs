@@ -571,10 +571,10 @@ public class ParameterObject
         }                
         break;
       case ParamType.sType:
-        // The minimum is 0 here, unlike the name field.
+        // The minimum is 0 here, unlike the name field. The '\0' that the length counts is dropped.
         temp = ReadLength(buffer, bufferPos, 0, textFieldMaxLength); 
         bufferPos += Marshal.SizeOf(temp);
-        sValue = Encoding.ASCII.GetString( buffer, bufferPos, temp );
+        sValue = Encoding.ASCII.GetString( buffer, bufferPos, temp ).TrimEnd('\0');
         bufferPos += temp;
         break;
       }

@@ -99,8 +99,8 @@ namespace DataClient
         private int dataConnectRecvPorts = 0;
 
         // the distributed parameters
-        public NamedParameters ClientToServerParameters = new NamedParameters();
-        public NamedParameters ServerToClientParameters = new NamedParameters();
+        public NamedParameters ClientToServerParameters = new NamedParameters("ClientToServer");
+        public NamedParameters ServerToClientParameters = new NamedParameters("ServerToClient");
 
         // sockets stuff
         public ushort dataPortSend = 0;
@@ -565,12 +565,13 @@ namespace DataClient
                         if (endPoint.Address.Equals(serverAddress))
                         {
                             ParameterObject PO = new ParameterObject();
-                            PO.BufferToParameter(buffer);
+                            bool moreParamsAvail;
+                            PO.BufferToParameter(buffer, 0, out moreParamsAvail);
                             if (ServerToClientParameters.SetParameterObject(PO))
                             {
                                 // The keep-alive thread watches this receive counter on the
                                 // server's KeepAlive parameter to judge whether the link is alive.
-                                ServerToClientParameters.IncrementCounter(PO.paramName, CounterType.recv_counter);
+                                ServerToClientParameters.IncrementCounter(PO.paramName, CounterType.RECV_COUNTER);
 
                                 if (PO.paramName == "InitialValues")
                                 {
@@ -580,7 +581,7 @@ namespace DataClient
                                 string temp;
                                 if (PO.paramName == "ByteArrayTest")
                                 {
-                                    temp = PO.baValue;
+                                    temp = BitConverter.ToString(PO.baValue.b);
                                 }
 
                                 if (OnRecvEvent != null)
@@ -636,11 +637,11 @@ namespace DataClient
                         {
                             if (ClientToServerParameters.IsNewData(paramName) || IsNewConnection)
                             {
-                                ClientToServerParameters.IncrementCounter(paramName, CounterType.send_counter);
+                                ClientToServerParameters.IncrementCounter(paramName, CounterType.SEND_COUNTER);
                                 doSend = true;
                             } 
                             ClientToServerParameters.GetParameterObject(paramName, ref PO);
-                            bufferLen = PO.ParameterToBuffer(send_buffer);
+                            bufferLen = PO.ParameterToBuffer(send_buffer, 0);
 
                             // The has-changed flag is forced true only to serialize this object,
                             // then restored. The send below then clears it.
@@ -649,7 +650,7 @@ namespace DataClient
                                 bool hasChanged = ClientToServerParameters.GetParameterHasChanged(paramName);
                                 ClientToServerParameters.SetParameterHasChanged(paramName, true);
                                 ClientToServerParameters.GetParameterObject(paramName, ref PO);
-                                bufferLen = PO.ParameterToBuffer(send_buffer);
+                                bufferLen = PO.ParameterToBuffer(send_buffer, 0);
                                 ClientToServerParameters.SetParameterHasChanged(paramName, hasChanged);
                                 doSend = true;
                             }
@@ -670,7 +671,7 @@ namespace DataClient
                         more = ClientToServerParameters.GetNextParameterObject(ref PO);
                     }
                     ClientToServerParameters.GetParameterObject("InitialValues", ref PO);
-                    bufferLen = PO.ParameterToBuffer(send_buffer);
+                    bufferLen = PO.ParameterToBuffer(send_buffer, 0);
                     sendClient.Send(send_buffer, bufferLen);
                  }
 

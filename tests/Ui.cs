@@ -1,6 +1,10 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
+
+// Windows Forms under Mono wants one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>Raises a control's own handlers the way Windows Forms does for a real event.</summary>
 static class Ui

@@ -61,4 +61,19 @@ namespace BuildDateTimeNS
             return myBuildDate;
         }
     }
+
+    /// <summary>
+    /// The PE/COFF file header that follows the "PE\0\0" signature.
+    /// </summary>
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    public struct _IMAGE_FILE_HEADER
+    {
+        public ushort Machine;
+        public ushort NumberOfSections;
+        public uint TimeDateStamp;
+        public uint PointerToSymbolTable;
+        public uint NumberOfSymbols;
+        public ushort SizeOfOptionalHeader;
+        public ushort Characteristics;
+    }
 }

@@ -2,9 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-using CSDataClient;
-using CSNamedParameters;
-using CSBindingProperties;
+using DataClient;
+using NamedParametersManager;
+using BindingProperties;
 using CollapsibleGroupBoxControl;
 using DataConnectionControls;
 
@@ -15,7 +15,7 @@ namespace SimUI
         private void InitializeComponentPart4()
         {
             this.txtSpeedSensorSpeedX.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedSensorSpeedX.DataDirection = DataDirectionType.ReadWrite;
+            this.txtSpeedSensorSpeedX.DataDirection = DataDirectionType.ServerToClient;
             this.txtSpeedSensorSpeedX.DataType = "uint";
             this.txtSpeedSensorSpeedX.ExtraToolTip = null;
             this.txtSpeedSensorSpeedX.FormatString = "D";
@@ -45,7 +45,7 @@ namespace SimUI
             // txtEncoderSpeedZ
             // 
             this.txtEncoderSpeedZ.BackColor = System.Drawing.SystemColors.Control;
-            this.txtEncoderSpeedZ.DataDirection = DataDirectionType.ReadWrite;
+            this.txtEncoderSpeedZ.DataDirection = DataDirectionType.ServerToClient;
             this.txtEncoderSpeedZ.DataType = "uint";
             this.txtEncoderSpeedZ.ExtraToolTip = null;
             this.txtEncoderSpeedZ.FormatString = "D";
@@ -63,7 +63,7 @@ namespace SimUI
             // txtEncoderSpeedY
             // 
             this.txtEncoderSpeedY.BackColor = System.Drawing.SystemColors.Control;
-            this.txtEncoderSpeedY.DataDirection = DataDirectionType.ReadWrite;
+            this.txtEncoderSpeedY.DataDirection = DataDirectionType.ServerToClient;
             this.txtEncoderSpeedY.DataType = "uint";
             this.txtEncoderSpeedY.ExtraToolTip = null;
             this.txtEncoderSpeedY.FormatString = "D";
@@ -81,7 +81,7 @@ namespace SimUI
             // txtEncoderSpeedX
             // 
             this.txtEncoderSpeedX.BackColor = System.Drawing.SystemColors.Control;
-            this.txtEncoderSpeedX.DataDirection = DataDirectionType.ReadWrite;
+            this.txtEncoderSpeedX.DataDirection = DataDirectionType.ServerToClient;
             this.txtEncoderSpeedX.DataType = "uint";
             this.txtEncoderSpeedX.ExtraToolTip = null;
             this.txtEncoderSpeedX.FormatString = "D";
@@ -121,7 +121,7 @@ namespace SimUI
             // txtAxisCountsPerRev
             // 
             this.txtAxisCountsPerRev.BackColor = System.Drawing.SystemColors.Control;
-            this.txtAxisCountsPerRev.DataDirection = DataDirectionType.WriteOnly;
+            this.txtAxisCountsPerRev.DataDirection = DataDirectionType.ClientToServer;
             this.txtAxisCountsPerRev.DataType = "int";
             this.txtAxisCountsPerRev.ExtraToolTip = null;
             this.txtAxisCountsPerRev.FormatString = "D";
@@ -171,7 +171,7 @@ namespace SimUI
             // txtServoCmdCountsC
             // 
             this.txtServoCmdCountsC.BackColor = System.Drawing.SystemColors.Control;
-            this.txtServoCmdCountsC.DataDirection = DataDirectionType.WriteOnly;
+            this.txtServoCmdCountsC.DataDirection = DataDirectionType.ClientToServer;
             this.txtServoCmdCountsC.DataType = "int";
             this.txtServoCmdCountsC.ExtraToolTip = null;
             this.txtServoCmdCountsC.FormatString = "D";
@@ -234,7 +234,7 @@ namespace SimUI
             // txtAxisCRpm
             // 
             this.txtAxisCRpm.BackColor = System.Drawing.SystemColors.Control;
-            this.txtAxisCRpm.DataDirection = DataDirectionType.ReadWrite;
+            this.txtAxisCRpm.DataDirection = DataDirectionType.ServerToClient;
             this.txtAxisCRpm.DataType = "double";
             this.txtAxisCRpm.ExtraToolTip = null;
             this.txtAxisCRpm.FormatString = "F1";
@@ -252,7 +252,7 @@ namespace SimUI
             // txtAxisCEncoderCount
             // 
             this.txtAxisCEncoderCount.BackColor = System.Drawing.SystemColors.Control;
-            this.txtAxisCEncoderCount.DataDirection = DataDirectionType.ReadWrite;
+            this.txtAxisCEncoderCount.DataDirection = DataDirectionType.ServerToClient;
             this.txtAxisCEncoderCount.DataType = "uint";
             this.txtAxisCEncoderCount.ExtraToolTip = null;
             this.txtAxisCEncoderCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -271,7 +271,7 @@ namespace SimUI
             // txtAxisCIndexAngleCount
             // 
             this.txtAxisCIndexAngleCount.BackColor = System.Drawing.SystemColors.Control;
-            this.txtAxisCIndexAngleCount.DataDirection = DataDirectionType.ReadWrite;
+            this.txtAxisCIndexAngleCount.DataDirection = DataDirectionType.ServerToClient;
             this.txtAxisCIndexAngleCount.DataType = "uint";
             this.txtAxisCIndexAngleCount.ExtraToolTip = null;
             this.txtAxisCIndexAngleCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -352,7 +352,7 @@ namespace SimUI
             // txtEncoderSpeedPrescaledZ
             // 
             this.txtEncoderSpeedPrescaledZ.BackColor = System.Drawing.SystemColors.Control;
-            this.txtEncoderSpeedPrescaledZ.DataDirection = DataDirectionType.ReadWrite;
+            this.txtEncoderSpeedPrescaledZ.DataDirection = DataDirectionType.ServerToClient;
             this.txtEncoderSpeedPrescaledZ.DataType = "uint";
             this.txtEncoderSpeedPrescaledZ.ExtraToolTip = null;
             this.txtEncoderSpeedPrescaledZ.FormatString = "D";
@@ -370,7 +370,7 @@ namespace SimUI
             // txtSpeedSensorZ
             // 
             this.txtSpeedSensorZ.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedSensorZ.DataDirection = DataDirectionType.ReadWrite;
+            this.txtSpeedSensorZ.DataDirection = DataDirectionType.ServerToClient;
             this.txtSpeedSensorZ.DataType = "uint";
             this.txtSpeedSensorZ.ExtraToolTip = null;
             this.txtSpeedSensorZ.FormatString = "D";
@@ -388,7 +388,7 @@ namespace SimUI
             // txtEncoderSpeedPrescaledY
             // 
             this.txtEncoderSpeedPrescaledY.BackColor = System.Drawing.SystemColors.Control;
-            this.txtEncoderSpeedPrescaledY.DataDirection = DataDirectionType.ReadWrite;
+            this.txtEncoderSpeedPrescaledY.DataDirection = DataDirectionType.ServerToClient;
             this.txtEncoderSpeedPrescaledY.DataType = "uint";
             this.txtEncoderSpeedPrescaledY.ExtraToolTip = null;
             this.txtEncoderSpeedPrescaledY.FormatString = "D";
@@ -406,7 +406,7 @@ namespace SimUI
             // txtSpeedSensorY
             // 
             this.txtSpeedSensorY.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedSensorY.DataDirection = DataDirectionType.ReadWrite;
+            this.txtSpeedSensorY.DataDirection = DataDirectionType.ServerToClient;
             this.txtSpeedSensorY.DataType = "uint";
             this.txtSpeedSensorY.ExtraToolTip = null;
             this.txtSpeedSensorY.FormatString = "D";
@@ -424,7 +424,7 @@ namespace SimUI
             // txtEncoderSpeedPrescaledX
             // 
             this.txtEncoderSpeedPrescaledX.BackColor = System.Drawing.SystemColors.Control;
-            this.txtEncoderSpeedPrescaledX.DataDirection = DataDirectionType.ReadWrite;
+            this.txtEncoderSpeedPrescaledX.DataDirection = DataDirectionType.ServerToClient;
             this.txtEncoderSpeedPrescaledX.DataType = "uint";
             this.txtEncoderSpeedPrescaledX.ExtraToolTip = null;
             this.txtEncoderSpeedPrescaledX.FormatString = "D";
@@ -442,7 +442,7 @@ namespace SimUI
             // txtSpeedSensorX
             // 
             this.txtSpeedSensorX.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedSensorX.DataDirection = DataDirectionType.ReadWrite;
+            this.txtSpeedSensorX.DataDirection = DataDirectionType.ServerToClient;
             this.txtSpeedSensorX.DataType = "uint";
             this.txtSpeedSensorX.ExtraToolTip = null;
             this.txtSpeedSensorX.FormatString = "D";
@@ -604,7 +604,7 @@ namespace SimUI
             // txtStandStillTolZ
             // 
             this.txtStandStillTolZ.BackColor = System.Drawing.SystemColors.Control;
-            this.txtStandStillTolZ.DataDirection = DataDirectionType.WriteOnly;
+            this.txtStandStillTolZ.DataDirection = DataDirectionType.ClientToServer;
             this.txtStandStillTolZ.DataType = "int";
             this.txtStandStillTolZ.ExtraToolTip = null;
             this.txtStandStillTolZ.FormatString = "D";
@@ -622,7 +622,7 @@ namespace SimUI
             // txtSpeedSensorDiffTolZ
             // 
             this.txtSpeedSensorDiffTolZ.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedSensorDiffTolZ.DataDirection = DataDirectionType.WriteOnly;
+            this.txtSpeedSensorDiffTolZ.DataDirection = DataDirectionType.ClientToServer;
             this.txtSpeedSensorDiffTolZ.DataType = "int";
             this.txtSpeedSensorDiffTolZ.ExtraToolTip = null;
             this.txtSpeedSensorDiffTolZ.FormatString = "D";
@@ -640,7 +640,7 @@ namespace SimUI
             // txtSpeedLimitZ
             // 
             this.txtSpeedLimitZ.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedLimitZ.DataDirection = DataDirectionType.WriteOnly;
+            this.txtSpeedLimitZ.DataDirection = DataDirectionType.ClientToServer;
             this.txtSpeedLimitZ.DataType = "int";
             this.txtSpeedLimitZ.ExtraToolTip = null;
             this.txtSpeedLimitZ.FormatString = "D";
@@ -658,7 +658,7 @@ namespace SimUI
             // txtSpeedScaleFactorZ
             // 
             this.txtSpeedScaleFactorZ.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedScaleFactorZ.DataDirection = DataDirectionType.WriteOnly;
+            this.txtSpeedScaleFactorZ.DataDirection = DataDirectionType.ClientToServer;
             this.txtSpeedScaleFactorZ.DataType = "int";
             this.txtSpeedScaleFactorZ.ExtraToolTip = null;
             this.txtSpeedScaleFactorZ.FormatString = "D";
@@ -676,7 +676,7 @@ namespace SimUI
             // txtStandStillTolXY
             // 
             this.txtStandStillTolXY.BackColor = System.Drawing.SystemColors.Control;
-            this.txtStandStillTolXY.DataDirection = DataDirectionType.WriteOnly;
+            this.txtStandStillTolXY.DataDirection = DataDirectionType.ClientToServer;
             this.txtStandStillTolXY.DataType = "int";
             this.txtStandStillTolXY.ExtraToolTip = null;
             this.txtStandStillTolXY.FormatString = "D";
@@ -694,7 +694,7 @@ namespace SimUI
             // txtSpeedSensorDiffTolXY
             // 
             this.txtSpeedSensorDiffTolXY.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedSensorDiffTolXY.DataDirection = DataDirectionType.WriteOnly;
+            this.txtSpeedSensorDiffTolXY.DataDirection = DataDirectionType.ClientToServer;
             this.txtSpeedSensorDiffTolXY.DataType = "int";
             this.txtSpeedSensorDiffTolXY.ExtraToolTip = null;
             this.txtSpeedSensorDiffTolXY.FormatString = "D";
@@ -712,7 +712,7 @@ namespace SimUI
             // txtSpeedLimitXY
             // 
             this.txtSpeedLimitXY.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedLimitXY.DataDirection = DataDirectionType.WriteOnly;
+            this.txtSpeedLimitXY.DataDirection = DataDirectionType.ClientToServer;
             this.txtSpeedLimitXY.DataType = "int";
             this.txtSpeedLimitXY.ExtraToolTip = null;
             this.txtSpeedLimitXY.FormatString = "D";
@@ -730,7 +730,7 @@ namespace SimUI
             // txtSpeedScaleFactorXY
             // 
             this.txtSpeedScaleFactorXY.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpeedScaleFactorXY.DataDirection = DataDirectionType.WriteOnly;
+            this.txtSpeedScaleFactorXY.DataDirection = DataDirectionType.ClientToServer;
             this.txtSpeedScaleFactorXY.DataType = "int";
             this.txtSpeedScaleFactorXY.ExtraToolTip = null;
             this.txtSpeedScaleFactorXY.FormatString = "D";
@@ -852,7 +852,7 @@ namespace SimUI
             // txtServoCmdCounts4
             // 
             this.txtServoCmdCounts4.BackColor = System.Drawing.SystemColors.Control;
-            this.txtServoCmdCounts4.DataDirection = DataDirectionType.WriteOnly;
+            this.txtServoCmdCounts4.DataDirection = DataDirectionType.ClientToServer;
             this.txtServoCmdCounts4.DataType = "int";
             this.txtServoCmdCounts4.ExtraToolTip = null;
             this.txtServoCmdCounts4.FormatString = "D";
@@ -871,7 +871,7 @@ namespace SimUI
             // txtServoCmdCountsZ
             // 
             this.txtServoCmdCountsZ.BackColor = System.Drawing.SystemColors.Control;
-            this.txtServoCmdCountsZ.DataDirection = DataDirectionType.WriteOnly;
+            this.txtServoCmdCountsZ.DataDirection = DataDirectionType.ClientToServer;
             this.txtServoCmdCountsZ.DataType = "int";
             this.txtServoCmdCountsZ.ExtraToolTip = null;
             this.txtServoCmdCountsZ.FormatString = "D";
@@ -890,7 +890,7 @@ namespace SimUI
             // txtServoCmdCountsY
             // 
             this.txtServoCmdCountsY.BackColor = System.Drawing.SystemColors.Control;
-            this.txtServoCmdCountsY.DataDirection = DataDirectionType.WriteOnly;
+            this.txtServoCmdCountsY.DataDirection = DataDirectionType.ClientToServer;
             this.txtServoCmdCountsY.DataType = "int";
             this.txtServoCmdCountsY.ExtraToolTip = null;
             this.txtServoCmdCountsY.FormatString = "D";

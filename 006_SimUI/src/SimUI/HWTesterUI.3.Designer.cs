@@ -23,7 +23,7 @@ namespace SimUI
 			// txtServoCmdCountsX
 			// 
 			this.txtServoCmdCountsX.BackColor = System.Drawing.SystemColors.Control;
-			this.txtServoCmdCountsX.DataDirection = DataConnectionControls.DataDirectionType.Output;
+			this.txtServoCmdCountsX.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
 			this.txtServoCmdCountsX.DataType = "int";
 			this.txtServoCmdCountsX.ExtraToolTip = null;
 			this.txtServoCmdCountsX.FormatString = "D";
@@ -190,7 +190,7 @@ namespace SimUI
 			// txtAxisZIndexAngleCount
 			// 
 			this.txtAxisZIndexAngleCount.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisZIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxisZIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisZIndexAngleCount.DataType = "uint";
 			this.txtAxisZIndexAngleCount.ExtraToolTip = null;
 			this.txtAxisZIndexAngleCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -313,7 +313,7 @@ namespace SimUI
 			// txtAxis4Rpm
 			// 
 			this.txtAxis4Rpm.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxis4Rpm.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxis4Rpm.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxis4Rpm.DataType = "double";
 			this.txtAxis4Rpm.ExtraToolTip = null;
 			this.txtAxis4Rpm.FormatString = "F1";
@@ -342,7 +342,7 @@ namespace SimUI
 			// txtAxis4EncoderCount
 			// 
 			this.txtAxis4EncoderCount.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxis4EncoderCount.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxis4EncoderCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxis4EncoderCount.DataType = "uint";
 			this.txtAxis4EncoderCount.ExtraToolTip = null;
 			this.txtAxis4EncoderCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -419,7 +419,7 @@ namespace SimUI
 			// txtAxis4IndexAngleCount
 			// 
 			this.txtAxis4IndexAngleCount.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxis4IndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxis4IndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxis4IndexAngleCount.DataType = "uint";
 			this.txtAxis4IndexAngleCount.ExtraToolTip = null;
 			this.txtAxis4IndexAngleCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -448,7 +448,7 @@ namespace SimUI
 			// txtAxisZRpm
 			// 
 			this.txtAxisZRpm.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisZRpm.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxisZRpm.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisZRpm.DataType = "double";
 			this.txtAxisZRpm.ExtraToolTip = null;
 			this.txtAxisZRpm.FormatString = "F1";
@@ -476,7 +476,7 @@ namespace SimUI
 			// txtAxisZEncoderCount
 			// 
 			this.txtAxisZEncoderCount.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisZEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxisZEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisZEncoderCount.DataType = "uint";
 			this.txtAxisZEncoderCount.ExtraToolTip = null;
 			this.txtAxisZEncoderCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -541,7 +541,7 @@ namespace SimUI
 			// txtAxisYRpm
 			// 
 			this.txtAxisYRpm.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisYRpm.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxisYRpm.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisYRpm.DataType = "double";
 			this.txtAxisYRpm.ExtraToolTip = null;
 			this.txtAxisYRpm.FormatString = "F1";
@@ -574,7 +574,7 @@ namespace SimUI
 			// txtAxisYEncoderCount
 			// 
 			this.txtAxisYEncoderCount.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisYEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxisYEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisYEncoderCount.DataType = "uint";
 			this.txtAxisYEncoderCount.ExtraToolTip = null;
 			this.txtAxisYEncoderCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -609,7 +609,7 @@ namespace SimUI
 			// txtAxisYIndexAngleCount
 			// 
 			this.txtAxisYIndexAngleCount.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisYIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxisYIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisYIndexAngleCount.DataType = "uint";
 			this.txtAxisYIndexAngleCount.ExtraToolTip = null;
 			this.txtAxisYIndexAngleCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -658,7 +658,7 @@ namespace SimUI
 			// txtAxisXRpm
 			// 
 			this.txtAxisXRpm.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisXRpm.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxisXRpm.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisXRpm.DataType = "double";
 			this.txtAxisXRpm.ExtraToolTip = null;
 			this.txtAxisXRpm.FormatString = "F1";
@@ -691,7 +691,7 @@ namespace SimUI
 			// txtAxisXEncoderCount
 			// 
 			this.txtAxisXEncoderCount.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisXEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxisXEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisXEncoderCount.DataType = "uint";
 			this.txtAxisXEncoderCount.ExtraToolTip = null;
 			this.txtAxisXEncoderCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -725,7 +725,7 @@ namespace SimUI
 			// txtAxisXIndexAngleCount
 			// 
 			this.txtAxisXIndexAngleCount.BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisXIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtAxisXIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisXIndexAngleCount.DataType = "uint";
 			this.txtAxisXIndexAngleCount.ExtraToolTip = null;
 			this.txtAxisXIndexAngleCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

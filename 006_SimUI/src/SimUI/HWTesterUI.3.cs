@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using TaskScheduler;
 using NamedParametersManager;
-using DataClientManager;
 
 namespace SimUI
 {

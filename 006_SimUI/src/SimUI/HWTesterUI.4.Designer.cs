@@ -5,7 +5,7 @@ namespace SimUI
     using System.Net.Sockets;
     using System.Windows.Forms;
     using DataConnectionControls;
-    using CSDataClient;
+    using DataClient;
 
     public partial class HWTesterUI : System.Windows.Forms.Form
     {
@@ -49,7 +49,7 @@ namespace SimUI
             // txtConnect1
             // 
             this.txtConnect1.BackColor = System.Drawing.Color.Red;
-            this.txtConnect1.DataDirection = DataConnectionControls.DataDirectionType.Out;
+            this.txtConnect1.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtConnect1.DataType = "string";
             this.txtConnect1.ExtraToolTip = "";
             this.txtConnect1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -331,7 +331,7 @@ namespace SimUI
             // 
             // txtSpindleCmdFeedback
             // 
-            this.txtSpindleCmdFeedback.DataDirection = DataConnectionControls.DataDirectionType.Out;
+            this.txtSpindleCmdFeedback.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtSpindleCmdFeedback.DataType = "int";
             this.txtSpindleCmdFeedback.ExtraToolTip = null;
             this.txtSpindleCmdFeedback.FormatString = "D";
@@ -390,7 +390,7 @@ namespace SimUI
             // txtSpindleCountsPerRev
             // 
             this.txtSpindleCountsPerRev.BackColor = System.Drawing.SystemColors.Control;
-            this.txtSpindleCountsPerRev.DataDirection = DataConnectionControls.DataDirectionType.Bidirection;
+            this.txtSpindleCountsPerRev.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtSpindleCountsPerRev.DataType = "int";
             this.txtSpindleCountsPerRev.ExtraToolTip = null;
             this.txtSpindleCountsPerRev.FormatString = "D";
@@ -424,7 +424,7 @@ namespace SimUI
             // 
             // txtSpindleShaftRpm
             // 
-            this.txtSpindleShaftRpm.DataDirection = DataConnectionControls.DataDirectionType.Out;
+            this.txtSpindleShaftRpm.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtSpindleShaftRpm.DataType = "double";
             this.txtSpindleShaftRpm.ExtraToolTip = null;
             this.txtSpindleShaftRpm.FormatString = "F1";
@@ -441,7 +441,7 @@ namespace SimUI
             // 
             // txtSpindleShaftEncoderCount
             // 
-            this.txtSpindleShaftEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.Out;
+            this.txtSpindleShaftEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtSpindleShaftEncoderCount.DataType = "uint";
             this.txtSpindleShaftEncoderCount.ExtraToolTip = null;
             this.txtSpindleShaftEncoderCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -459,7 +459,7 @@ namespace SimUI
             // 
             // txtSpindleShaftIndexAngleCount
             // 
-            this.txtSpindleShaftIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.Out;
+            this.txtSpindleShaftIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtSpindleShaftIndexAngleCount.DataType = "uint";
             this.txtSpindleShaftIndexAngleCount.ExtraToolTip = null;
             this.txtSpindleShaftIndexAngleCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -493,7 +493,7 @@ namespace SimUI
             // 
             // txtSpindleCmdCounts
             // 
-            this.txtSpindleCmdCounts.DataDirection = DataConnectionControls.DataDirectionType.Bidirection;
+            this.txtSpindleCmdCounts.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtSpindleCmdCounts.DataType = "double";
             this.txtSpindleCmdCounts.ExtraToolTip = null;
             this.txtSpindleCmdCounts.FormatString = "F1";
@@ -583,7 +583,7 @@ namespace SimUI
             // 
             // txtSpindleMotorRpm
             // 
-            this.txtSpindleMotorRpm.DataDirection = DataConnectionControls.DataDirectionType.Out;
+            this.txtSpindleMotorRpm.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtSpindleMotorRpm.DataType = "double";
             this.txtSpindleMotorRpm.ExtraToolTip = null;
             this.txtSpindleMotorRpm.FormatString = "F1";
@@ -632,7 +632,7 @@ namespace SimUI
             // 
             // txtSpindleEncoderCount
             // 
-            this.txtSpindleEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.Out;
+            this.txtSpindleEncoderCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtSpindleEncoderCount.DataType = "uint";
             this.txtSpindleEncoderCount.ExtraToolTip = null;
             this.txtSpindleEncoderCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -665,7 +665,7 @@ namespace SimUI
             // 
             // txtSpindleIndexAngleCount
             // 
-            this.txtSpindleIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.Out;
+            this.txtSpindleIndexAngleCount.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtSpindleIndexAngleCount.DataType = "uint";
             this.txtSpindleIndexAngleCount.ExtraToolTip = null;
             this.txtSpindleIndexAngleCount.Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

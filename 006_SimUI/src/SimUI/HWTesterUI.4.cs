@@ -51,7 +51,7 @@ namespace SimUI
 
                     SetRadioButton(b, r);
 
-                    int detectionCounter = DataClient.ServerToClientParameters.GetCounter(r.ParamName, NamedParameters.NamedParametersManager.CounterType.INPUT_CHANGE_DETECTION);
+                    int detectionCounter = DataClient.ServerToClientParameters.GetCounter(r.ParamName, NamedParametersManager.CounterType.RECV_COUNTER);
                     // The highlight stays on until ResetChangeDetection clears the counter.
                     // Unchecking the detect option restores the normal colour on the next tick
                     // without clearing the counters.
@@ -447,7 +447,7 @@ namespace SimUI
                 try
                 {
                     DataConnectionControls.RadioButtonDC r = (DataConnectionControls.RadioButtonDC)cntrl;
-                    DataClient.ServerToClientParameters.ResetCounter(r.ParamName, NamedParameters.NamedParametersManager.CounterType.INPUT_CHANGE_DETECTION);
+                    DataClient.ServerToClientParameters.ResetCounter(r.ParamName, NamedParametersManager.CounterType.RECV_COUNTER);
                 }
                 catch (System.IO.IOException E)
                 {

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SimUI.Properties;
-using InterfaceCards;
 using DataConnectionControls;
 using System.Threading;
 using CollapsibleGroupBoxControl;

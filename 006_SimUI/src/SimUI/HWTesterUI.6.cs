@@ -5,8 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 
-using CSDataClient;
-using CSDataClient.MTConnect;
+using DataClient;
 
 namespace SimUI
 {
@@ -315,7 +314,7 @@ namespace SimUI
             label166.TabIndex = 115;
             label166.Tag = "PT10BL,PT10TC2";
             label166.Text = "Current Tool Loc";
-            textBoxDC3.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            textBoxDC3.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             textBoxDC3.DataType = "uint";
             textBoxDC3.ExtraToolTip = null;
             textBoxDC3.FormatString = "";
@@ -354,7 +353,7 @@ namespace SimUI
             label162.TabIndex = 110;
             label162.Tag = "PT10BL,PT10TC2";
             label162.Text = "Number of Rotations";
-            textBoxDC11.DataDirection = DataConnectionControls.DataDirectionType.Write;
+            textBoxDC11.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             textBoxDC11.DataType = "int";
             textBoxDC11.ExtraToolTip = null;
             textBoxDC11.FormatString = "D";
@@ -382,7 +381,7 @@ namespace SimUI
             label160.TabIndex = 108;
             label160.Tag = "PT10BL,PT10TC2";
             label160.Text = "Stop at Tool Loc";
-            textBoxDC2.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            textBoxDC2.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             textBoxDC2.DataType = "uint";
             textBoxDC2.ExtraToolTip = null;
             textBoxDC2.FormatString = null;
@@ -394,7 +393,7 @@ namespace SimUI
             textBoxDC2.TabIndex = 107;
             textBoxDC2.Tag = "PT10BL,PT10TC2";
             textBoxDC2.Text = "0";
-            txtStopAtToolLoc.DataDirection = DataConnectionControls.DataDirectionType.Write;
+            txtStopAtToolLoc.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             txtStopAtToolLoc.DataType = "int";
             txtStopAtToolLoc.ExtraToolTip = null;
             txtStopAtToolLoc.FormatString = "D";
@@ -498,7 +497,7 @@ namespace SimUI
             optTurret4CouplerClosed.Text = "Coupler Closed";
             optTurret4CouplerClosed.UseInverse = false;
             optTurret4CouplerClosed.UseVisualStyleBackColor = false;
-            txtChuckTableGuardRelayTimer.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            txtChuckTableGuardRelayTimer.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             txtChuckTableGuardRelayTimer.DataType = "double";
             txtChuckTableGuardRelayTimer.ExtraToolTip = null;
             txtChuckTableGuardRelayTimer.FormatString = "F2";

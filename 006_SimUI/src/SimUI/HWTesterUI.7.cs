@@ -2,15 +2,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 // For C# named parameters
-using CSNamedParameters;
+using NamedParametersManager;
 // For C# expression bindings control properties
-using CSBindingProperties;
-// Require DataConnection Component (or DataConnection.dll)
-using DataConnectionComponent;
-using EngineConstants;
-using ResizeForm;
-using CSInterface;
-using DataClientEngine;
+using BindingProperties;
 using CollapsibleGroupBoxControl;
 
 namespace SimUI
@@ -141,7 +135,7 @@ namespace SimUI
 			this.label41.Tag = "PT13";
 			this.label41.Text = "FP EHW";
 			((System.Windows.Forms.Control)(this.txtFPEHW)).BackColor = System.Drawing.SystemColors.Control;
-			this.txtFPEHW.DataDirection = global::DataConnectionControls.DataDirectionType.ToComputer;
+			this.txtFPEHW.DataDirection = global::DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtFPEHW.DataType = "uint";
 			this.txtFPEHW.ExtraToolTip = null;
 			((System.Windows.Forms.Control)(this.txtFPEHW)).Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -426,7 +420,7 @@ namespace SimUI
 			this.label1.TabIndex = 20;
 			this.label1.Text = "X EHW";
 			((System.Windows.Forms.Control)(this.txtAxisXEhw)).BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisXEhw.DataDirection = global::DataConnectionControls.DataDirectionType.ToComputer;
+			this.txtAxisXEhw.DataDirection = global::DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisXEhw.DataType = "uint";
 			this.txtAxisXEhw.ExtraToolTip = null;
 			((System.Windows.Forms.Control)(this.txtAxisXEhw)).Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -442,7 +436,7 @@ namespace SimUI
 			((System.Windows.Forms.Control)(this.txtAxisXEhw)).Tag = "ALL";
 			((System.Windows.Forms.TextBox)(this.txtAxisXEhw)).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			((System.Windows.Forms.Control)(this.txtAxisZGlassScale)).BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisZGlassScale.DataDirection = global::DataConnectionControls.DataDirectionType.ToComputer;
+			this.txtAxisZGlassScale.DataDirection = global::DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisZGlassScale.DataType = "uint";
 			this.txtAxisZGlassScale.ExtraToolTip = null;
 			((System.Windows.Forms.Control)(this.txtAxisZGlassScale)).Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -458,7 +452,7 @@ namespace SimUI
 			((System.Windows.Forms.Control)(this.txtAxisZGlassScale)).Tag = "PT11, PT10UM, PT10EM, PT9, PT13";
 			((System.Windows.Forms.TextBox)(this.txtAxisZGlassScale)).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			((System.Windows.Forms.Control)(this.txtAxisXGlassScale)).BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisXGlassScale.DataDirection = global::DataConnectionControls.DataDirectionType.ToComputer;
+			this.txtAxisXGlassScale.DataDirection = global::DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisXGlassScale.DataType = "uint";
 			this.txtAxisXGlassScale.ExtraToolTip = null;
 			((System.Windows.Forms.Control)(this.txtAxisXGlassScale)).Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -474,7 +468,7 @@ namespace SimUI
 			((System.Windows.Forms.Control)(this.txtAxisXGlassScale)).Tag = "PT11, PT10UM, PT10EM, PT9, PT13";
 			((System.Windows.Forms.TextBox)(this.txtAxisXGlassScale)).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			((System.Windows.Forms.Control)(this.txtAxisZEhw)).BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisZEhw.DataDirection = global::DataConnectionControls.DataDirectionType.ToComputer;
+			this.txtAxisZEhw.DataDirection = global::DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisZEhw.DataType = "uint";
 			this.txtAxisZEhw.ExtraToolTip = null;
 			((System.Windows.Forms.Control)(this.txtAxisZEhw)).Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -490,7 +484,7 @@ namespace SimUI
 			((System.Windows.Forms.Control)(this.txtAxisZEhw)).Tag = "PT10ALL";
 			((System.Windows.Forms.TextBox)(this.txtAxisZEhw)).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			((System.Windows.Forms.Control)(this.txtAxisYEhw)).BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisYEhw.DataDirection = global::DataConnectionControls.DataDirectionType.ToComputer;
+			this.txtAxisYEhw.DataDirection = global::DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisYEhw.DataType = "uint";
 			this.txtAxisYEhw.ExtraToolTip = null;
 			((System.Windows.Forms.Control)(this.txtAxisYEhw)).Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -506,7 +500,7 @@ namespace SimUI
 			((System.Windows.Forms.Control)(this.txtAxisYEhw)).Tag = "PT11, PT10UM, PT10EM, PT9, PT13";
 			((System.Windows.Forms.TextBox)(this.txtAxisYEhw)).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			((System.Windows.Forms.Control)(this.txtAxisYGlassScale)).BackColor = System.Drawing.SystemColors.Control;
-			this.txtAxisYGlassScale.DataDirection = global::DataConnectionControls.DataDirectionType.ToComputer;
+			this.txtAxisYGlassScale.DataDirection = global::DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtAxisYGlassScale.DataType = "uint";
 			this.txtAxisYGlassScale.ExtraToolTip = null;
 			((System.Windows.Forms.Control)(this.txtAxisYGlassScale)).Font = new System.Drawing.Font("Courier New", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -657,7 +651,7 @@ namespace SimUI
 			this.label73.Tag = "PT11";
 			this.label73.Text = "}";
 			((System.Windows.Forms.Control)(this.txtSpeedSensorSpeedZ)).BackColor = System.Drawing.SystemColors.Control;
-			this.txtSpeedSensorSpeedZ.DataDirection = global::DataConnectionControls.DataDirectionType.ToComputer;
+			this.txtSpeedSensorSpeedZ.DataDirection = global::DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtSpeedSensorSpeedZ.DataType = "uint";
 			this.txtSpeedSensorSpeedZ.ExtraToolTip = null;
 			this.txtSpeedSensorSpeedZ.FormatString = "D";
@@ -672,7 +666,7 @@ namespace SimUI
 			((System.Windows.Forms.Control)(this.txtSpeedSensorSpeedZ)).Tag = "PT11";
 			((System.Windows.Forms.TextBox)(this.txtSpeedSensorSpeedZ)).TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			((System.Windows.Forms.Control)(this.txtSpeedSensorSpeedY)).BackColor = System.Drawing.SystemColors.Control;
-			this.txtSpeedSensorSpeedY.DataDirection = global::DataConnectionControls.DataDirectionType.ToComputer;
+			this.txtSpeedSensorSpeedY.DataDirection = global::DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtSpeedSensorSpeedY.DataType = "uint";
 			this.txtSpeedSensorSpeedY.ExtraToolTip = null;
 			this.txtSpeedSensorSpeedY.FormatString = "D";

@@ -4,9 +4,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using CSDataClient;
+using DataClient;
 using DataConnectionControls;
-using NamedParameters;
+using NamedParametersManager;
 
 namespace SimUI
 {
@@ -450,7 +450,7 @@ namespace SimUI
 			this.cgrbLowLevelControl.Dock = System.Windows.Forms.DockStyle.Top;
 			this.cgrbLowLevelControl.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbLowLevelControl.IconClosed")));
 			this.cgrbLowLevelControl.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbLowLevelControl.IconOpen")));
-			this.cgrbLowLevelControl.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.StateOpen;
+			this.cgrbLowLevelControl.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Open;
 			this.cgrbLowLevelControl.Location = new System.Drawing.Point(3, 103);
 			this.cgrbLowLevelControl.Name = "cgrbLowLevelControl";
 			this.cgrbLowLevelControl.OpenHeight = 192;
@@ -547,7 +547,7 @@ namespace SimUI
 			// 
 			// txtLowLevelWriteByteCount
 			// 
-			this.txtLowLevelWriteByteCount.DataDirection = DataConnectionControls.DataDirectionType.Output;
+			this.txtLowLevelWriteByteCount.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
 			this.txtLowLevelWriteByteCount.DataType = "int";
 			this.txtLowLevelWriteByteCount.ExtraToolTip = null;
 			this.txtLowLevelWriteByteCount.FormatString = "D";
@@ -564,7 +564,7 @@ namespace SimUI
 			// 
 			// textBoxDC4
 			// 
-			this.textBoxDC4.DataDirection = DataConnectionControls.DataDirectionType.Output;
+			this.textBoxDC4.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
 			this.textBoxDC4.DataType = "int";
 			this.textBoxDC4.ExtraToolTip = null;
 			this.textBoxDC4.FormatString = "X2";
@@ -581,7 +581,7 @@ namespace SimUI
 			// 
 			// txtLowLevelReadByteCount
 			// 
-			this.txtLowLevelReadByteCount.DataDirection = DataConnectionControls.DataDirectionType.Output;
+			this.txtLowLevelReadByteCount.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
 			this.txtLowLevelReadByteCount.DataType = "int";
 			this.txtLowLevelReadByteCount.ExtraToolTip = null;
 			this.txtLowLevelReadByteCount.FormatString = "D";
@@ -597,7 +597,7 @@ namespace SimUI
 			// 
 			// txtLowLevelWriteAddress
 			// 
-			this.txtLowLevelWriteAddress.DataDirection = DataConnectionControls.DataDirectionType.Output;
+			this.txtLowLevelWriteAddress.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
 			this.txtLowLevelWriteAddress.DataType = "int";
 			this.txtLowLevelWriteAddress.ExtraToolTip = null;
 			this.txtLowLevelWriteAddress.FormatString = "X3";
@@ -614,7 +614,7 @@ namespace SimUI
 			// 
 			// txtLowLevelReadByte4
 			// 
-			this.txtLowLevelReadByte4.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtLowLevelReadByte4.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtLowLevelReadByte4.DataType = "byte";
 			this.txtLowLevelReadByte4.ExtraToolTip = null;
 			this.txtLowLevelReadByte4.FormatString = "X2";
@@ -630,7 +630,7 @@ namespace SimUI
 			// 
 			// txtLowLevelReadByte3
 			// 
-			this.txtLowLevelReadByte3.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtLowLevelReadByte3.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtLowLevelReadByte3.DataType = "byte";
 			this.txtLowLevelReadByte3.ExtraToolTip = null;
 			this.txtLowLevelReadByte3.FormatString = "X2";
@@ -646,7 +646,7 @@ namespace SimUI
 			// 
 			// txtLowLevelReadByte2
 			// 
-			this.txtLowLevelReadByte2.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtLowLevelReadByte2.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtLowLevelReadByte2.DataType = "byte";
 			this.txtLowLevelReadByte2.ExtraToolTip = null;
 			this.txtLowLevelReadByte2.FormatString = "X2";
@@ -662,7 +662,7 @@ namespace SimUI
 			// 
 			// txtLowLevelReadByte1
 			// 
-			this.txtLowLevelReadByte1.DataDirection = DataConnectionControls.DataDirectionType.Input;
+			this.txtLowLevelReadByte1.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
 			this.txtLowLevelReadByte1.DataType = "byte";
 			this.txtLowLevelReadByte1.ExtraToolTip = null;
 			this.txtLowLevelReadByte1.FormatString = "X2";
@@ -677,7 +677,7 @@ namespace SimUI
 			// 
 			// txtLowLevelReadAddress
 			// 
-			this.txtLowLevelReadAddress.DataDirection = DataConnectionControls.DataDirectionType.Output;
+			this.txtLowLevelReadAddress.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
 			this.txtLowLevelReadAddress.DataType = "int";
 			this.txtLowLevelReadAddress.ExtraToolTip = null;
 			this.txtLowLevelReadAddress.FormatString = "X3";
@@ -737,7 +737,7 @@ namespace SimUI
 			this.cgrbConfiguration.Dock = System.Windows.Forms.DockStyle.Top;
 			this.cgrbConfiguration.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbConfiguration.IconClosed")));
 			this.cgrbConfiguration.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbConfiguration.IconOpen")));
-			this.cgrbConfiguration.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.StateClosed;
+			this.cgrbConfiguration.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed;
 			this.cgrbConfiguration.Location = new System.Drawing.Point(3, 3);
 			this.cgrbConfiguration.Name = "cgrbConfiguration";
 			this.cgrbConfiguration.OpenHeight = 100;

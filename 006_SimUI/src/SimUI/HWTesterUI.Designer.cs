@@ -73,7 +73,7 @@ namespace SimUI
             lbl6axisOrTC.Text = "6/TC";
         }
 
-        void SetCalreraUsaSpecialLabels()
+        void SetTmcUsaSpecialLabels()
         {
             optRunStopGoSw.Text = "RSG Btn (P2-19)";
             optCycleStop.Text = "STOP Btn (P2-17)";
@@ -174,7 +174,7 @@ namespace SimUI
             lbl6axisOrTC.Text = "SPARE";
         }
 
-        void SetCalreraEuroSpecialLabels()
+        void SetTmcEuroSpecialLabels()
         {
             optRunStopGoSw.Text = "RSG Btn (P2-19)";
             optCycleStop.Text = "STOP Btn (P2-17)";

@@ -185,7 +185,7 @@ namespace SimUI
         private void UpdateGroupBoxPositions()
         {
             // The misc group box starts collapsed.
-            cgrbMisc.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.CLOSE; // CLOSE; OPEN
+            cgrbMisc.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed; // Closed; Open
         } //end UpdateGroupBoxPositions()
 
 		// Start and stop UI's
@@ -262,7 +262,7 @@ namespace SimUI
             string StrClarify = "";
 			// Defaults to WRITE. Each matched branch overwrites this value, so the default only
 			// matters when no branch matches, and then Str stays empty and nothing is set.
-			DataDirectionType dir = DataDirectionType.WRITE;
+			DataDirectionType dir = DataDirectionType.ClientToServer;
 			Type t = cntrl.GetType();
 
 			// Check for type of control
@@ -307,10 +307,10 @@ namespace SimUI
                 // still set.
                 switch (dir)
                 {
-                    case DataDirectionType.WRITE:
+                    case DataDirectionType.ClientToServer:
                         Str += "\nDir: GUI to HW Tester";
                         break;
-                    case DataDirectionType.READ:
+                    case DataDirectionType.ServerToClient:
                         Str += "\nDir: HW Tester to GUI";
                         break;
                     default:

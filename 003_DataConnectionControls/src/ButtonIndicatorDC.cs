@@ -75,9 +75,9 @@ namespace DataConnectionControls
         //Events from button that can interest the user only
         private void ButtonIsDown(object sender, EventArgs e)
         {
-            // Raised only when the button is set to notify on Down or DownUp, so an Up-only button
-            // never raises ButtonStateDown.
-            if (cButton1.NotifyAction == ButtonCtrl.Buttons.CButton.ButtonAction.Down || cButton1.NotifyAction == ButtonCtrl.Buttons.CButton.ButtonAction.DownUp)
+            // Raised for every notify setting but UP (Down, DownUp, Momentary, TOGGLE), so an
+            // Up-only button never raises ButtonStateDown.
+            if (cButton1.NotifyAction != ButtonCtrl.Buttons.CButton.ButtonAction.UP)
             {
                 if (ButtonStateDown != null) { ButtonStateDown(this, new EventArgs()); }
             }
@@ -86,9 +86,9 @@ namespace DataConnectionControls
         //Events from button that can interest the user only
         private void ButtonIsUp(object sender, EventArgs e)
         {
-            // Raised only for Up or DownUp notify settings; a Down-only button never raises
+            // Raised for every notify setting but Down; a Down-only button never raises
             // ButtonStateUp.
-            if (cButton1.NotifyAction == ButtonCtrl.Buttons.CButton.ButtonAction.Up || cButton1.NotifyAction == ButtonCtrl.Buttons.CButton.ButtonAction.DownUp)
+            if (cButton1.NotifyAction != ButtonCtrl.Buttons.CButton.ButtonAction.Down)
             {
                 if (ButtonStateUp != null) { ButtonStateUp(this, new EventArgs()); }
             }
@@ -98,7 +98,7 @@ namespace DataConnectionControls
         {
             // Any state other than Off counts as lit, so a toggle from a lit state always goes to
             // Off.
-            if (cLed1.State == LedCtrl.Leds.CLed.LedState.Off)
+            if (cLed1.State == LedCtrl.Leds.CLed.LedState.OFF)
                 SetLedState(true);
             else
                 SetLedState(false);
@@ -107,7 +107,7 @@ namespace DataConnectionControls
         private void SetLedState(bool state)
         {
             // True always shows RedOn; no other lit colour is set here.
-            cLed1.State = state ? LedCtrl.Leds.CLed.LedState.RedOn : LedCtrl.Leds.CLed.LedState.Off;
+            cLed1.State = state ? LedCtrl.Leds.CLed.LedState.RedOn : LedCtrl.Leds.CLed.LedState.OFF;
         }
 
         public DataDirectionType DataDirection

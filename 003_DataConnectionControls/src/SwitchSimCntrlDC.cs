@@ -2,7 +2,6 @@ namespace DataConnectionControls
 {
     using System.Windows.Forms;
     using System;
-    using NationalInstruments.UI;
     using System.Drawing.Drawing2D;
     using System.ComponentModel;
 

@@ -617,7 +617,7 @@ namespace SimUI
             this.cgrbKeyPad.Location = new System.Drawing.Point(3, 1323);
             this.cgrbKeyPad.Name = "cgrbKeyPad";
             this.cgrbKeyPad.OpenHeight = 469;
-            this.cgrbKeyPad.Size = new System.Drawing.Size(1311, 15);
+            this.cgrbKeyPad.Size = new System.Drawing.Size(1311, 469);
             this.cgrbKeyPad.TabIndex = 31;
             this.cgrbKeyPad.TabStop = false;
             this.cgrbKeyPad.Tag = "PT11";

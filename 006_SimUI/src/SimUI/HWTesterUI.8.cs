@@ -454,7 +454,7 @@ namespace SimUI
 			this.cgrbLowLevelControl.Location = new System.Drawing.Point(3, 103);
 			this.cgrbLowLevelControl.Name = "cgrbLowLevelControl";
 			this.cgrbLowLevelControl.OpenHeight = 192;
-			this.cgrbLowLevelControl.Size = new System.Drawing.Size(1311, 15);
+			this.cgrbLowLevelControl.Size = new System.Drawing.Size(1311, 192);
 			this.cgrbLowLevelControl.TabIndex = 32;
 			this.cgrbLowLevelControl.TabStop = false;
 			this.cgrbLowLevelControl.Text = "Low Level Control";

@@ -1,0 +1,313 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
+using System.Windows.Forms;
+using DataClient;
+using DataConnectionControls;
+using Microsoft.Win32;
+using SimUI;
+using Xunit;
+
+/// <summary>The Hardware Tester UI's jobs, through the window as Program.Main starts it.</summary>
+public class HWTesterUITests : IDisposable
+{
+    const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
+    HWTesterUI form;
+
+    public HWTesterUITests()
+    {
+        form = Start();
+    }
+
+    public void Dispose()
+    {
+        form.Close();
+        form.Dispose();
+    }
+
+    static HWTesterUI Start()
+    {
+        HWTesterUI started = new HWTesterUI();
+        started.Show();
+        return started;
+    }
+
+    T Find<T>(string name) where T : Control
+    {
+        return (T)form.Controls.Find(name, true).Single();
+    }
+
+    CDataClient Client(HWTesterUI window = null)
+    {
+        return (CDataClient)typeof(HWTesterUI).GetField("DataClient", Private).GetValue(window ?? form);
+    }
+
+    object Call(string method, params object[] args)
+    {
+        return typeof(HWTesterUI).GetMethod(method, Private).Invoke(form, args);
+    }
+
+    static void WaitFor(Func<bool> done, int ms = 5000)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!done() && watch.ElapsedMilliseconds < ms)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+        Assert.True(done());
+    }
+
+    static void Click(Control control)
+    {
+        Ui.Raise(control, "OnClick", EventArgs.Empty);
+    }
+
+    static void Enter(TextBox box, string text)
+    {
+        box.Text = text;
+        Ui.Raise(box, "OnKeyPress", new KeyPressEventArgs('\r'));
+    }
+
+    [Fact]
+    public void StartShowsVersionPlacementParametersAndTooltips()
+    {
+        // the label shows the link time of the program that runs (here the test host); the
+        // program's own stamp is the time it was built, as it is built with Deterministic off
+        Assert.Equal("Version: " + BuildDateTimeNS.BuildDateTime.Get(Assembly.GetEntryAssembly()), Find<Label>("lblVersion").Text);
+        Assembly program = typeof(HWTesterUI).Assembly;
+        TimeSpan skew = BuildDateTimeNS.BuildDateTime.Get(program) - File.GetLastWriteTime(program.Location);
+        Assert.InRange(skew.TotalSeconds, -60, 60);
+        Assert.Equal("Hardware Tester UI - Connection Port: 38002", form.Text);
+
+        Assert.Equal("DISCONNECTED", Client().ServerToClientParameters.GetValue<string>("ComPortConnected"));
+        ToolTip tips = (ToolTip)typeof(HWTesterUI).GetField("toolTipTags", Private).GetValue(form);
+        Assert.Equal("Param: <bool>ServoEnableX\nDir: GUI to HW Tester", tips.GetToolTip(Find<Control>("chkServerDriveEnabledX")));
+        Assert.StartsWith("Param: <byte>LowLevelReadByte1\nDir: HW Tester to GUI", tips.GetToolTip(Find<Control>("txtLowLevelReadByte1")));
+
+        // the machine's installation says offline (centred window) or live (fixed size)
+        RegistryKey key = Registry.CurrentUser.CreateSubKey("SOFTWARE\\SWI\\PT10");
+        object saved = key.GetValue("IsOffline");
+        try
+        {
+            foreach (int offline in new[] { 0, 1 })
+            {
+                key.SetValue("IsOffline", offline, RegistryValueKind.DWord);
+                using (HWTesterUI window = new HWTesterUI())
+                {
+                    if (offline == 0)
+                        Assert.Equal(new Size(1360, 768), window.Size);
+                    else
+                        Assert.Equal(FormStartPosition.CenterScreen, window.StartPosition);
+                    Assert.Equal(offline == 0 ? FormWindowState.Maximized : FormWindowState.Normal, window.WindowState);
+                }
+            }
+        }
+        finally
+        {
+            key.SetValue("IsOffline", saved, RegistryValueKind.DWord);
+        }
+    }
+
+    [DllImport("__Internal")]
+    static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+    /// <summary>HWTesterUI reads its switches from the process's command line.</summary>
+    static HWTesterUI StartWith(params string[] switches)
+    {
+        string[] own = Environment.GetCommandLineArgs();
+        string[] args = new[] { own[0] }.Concat(switches).ToArray();
+        mono_runtime_set_main_args(args.Length, args);
+        try
+        {
+            return Start();
+        }
+        finally
+        {
+            mono_runtime_set_main_args(own.Length, own);
+        }
+    }
+
+    [Fact]
+    public void SwitchesSetTheAddressKeepAliveAndKillTheMaster()
+    {
+        // a process with the master's name, for /K to end
+        string master = Path.Combine(Path.GetTempPath(), "Touch-UserInterface");
+        File.Copy("/bin/sleep", master, true);
+        Process sleeper = Process.Start(master, "60");
+
+        HWTesterUI window = StartWith("/L", "/N", "/K");
+        Assert.Equal("127.0.0.1", window.Controls.Find("txtIpAddress", true)[0].Text);
+        Assert.False(Client(window).IsKeepAliveEnabled());
+        Assert.True(sleeper.WaitForExit(5000));
+        window.Close();
+
+        window = StartWith("/IPADDRESS:127.0.0.2");
+        Assert.Equal("127.0.0.2", window.Controls.Find("txtIpAddress", true)[0].Text);
+        Assert.True(Client(window).IsKeepAliveEnabled());
+        window.Close();
+    }
+
+    [Fact]
+    public void MachineTypeHidesAndShowsByTagAndRestoresTheDefaultLabels()
+    {
+        ComboBox type = Find<ComboBox>("cmbLabelType");
+        Control clamp = Find<Control>("optToolClampLimitSw");   // PT9, PT10BL, PT13
+        Control oil = Find<Control>("optOilLevelFull");          // PT10ALL
+        Control door = Find<Control>("optEnclosureDoorClosed1");
+
+        type.SelectedItem = "29100-3 RLX USA";
+        Assert.False(clamp.Visible);
+        Assert.True(oil.Visible);
+        Assert.Equal("GRD1-1 Close", door.Text);
+
+        type.SelectedItem = "29100-1 TMC USA";
+        Assert.True(clamp.Visible);
+        Assert.False(oil.Visible);
+        Assert.Equal("GRD1-1 (P9-1)", door.Text);
+
+        type.SelectedItem = "KMX";
+        Assert.Equal("Enclosure Door Is Closed 1", door.Text);
+    }
+
+    [Fact]
+    public void TagsMatchSpacelessKeysUnlessANegatedItemNamesTheType()
+    {
+        Type types = typeof(HWTesterUI).GetNestedType("controlType", BindingFlags.NonPublic);
+        Func<string, string, string, bool> inTag = (tags, keys, type) =>
+            (bool)Call("IsKeyInTag", tags, keys, Enum.Parse(types, type));
+
+        Assert.True(inTag("PT10 ALL,!PT10TC2", "ALL, PT10ALL, PT10UL", "PT10UL"));
+        Assert.False(inTag("PT10ALL,!PT10TC2", "ALL, PT10ALL, PT10TC2", "PT10TC2"));
+        Assert.False(inTag("!PT10TC2", "ALL, PT10ALL, PT10UL", "PT10UL"));
+    }
+
+    [Fact]
+    public void LowLevelEntryTakesHexAddressesAndDecimalCounts()
+    {
+        NamedParametersManager.NamedParameters sent = Client().ClientToServerParameters;
+        TextBoxDC address = Find<TextBoxDC>("txtLowLevelReadAddress");
+        TextBoxDC count = Find<TextBoxDC>("txtLowLevelReadByteCount");
+        Assert.True(Find<Control>("cgrbLowLevelControl").Height > 150);   // the group starts open
+
+        Enter(address, "1F0");
+        Assert.Equal(0x1F0, sent.GetValue<int>("LowLevelReadAddress"));
+        Enter(count, "3");
+        Assert.Equal(3, sent.GetValue<int>("LowLevelReadByteCount"));
+        Assert.Equal(new[] { true, true, true, false },
+            Enumerable.Range(1, 4).Select(i => Find<Control>("txtLowLevelReadByte" + i).Visible));
+
+        Click(Find<Control>("cmdReadRegister"));
+        Click(Find<Control>("cmdReadRegister"));
+        Click(Find<Control>("cmdWriteReg"));
+        Assert.Equal(2, sent.GetValue<int>("LowLevelReadCmdCount"));
+        Assert.Equal(1, sent.GetValue<int>("LowLevelWriteCmdCount"));
+
+        Find<CheckBox>("chkEnableContRegReading").Checked = false;
+        Find<CheckBox>("chkServiceWatchdog").Checked = false;
+        Assert.Equal("Low Level Control  - Reading DISABLED - Watch-dog DISABLED", Find<Control>("cgrbLowLevelControl").Text);
+        Assert.False(sent.GetValue<bool>("EnableContRegReading"));
+        Assert.True(sent.GetValue<bool>("EnableContRegWriting"));
+        Assert.False(sent.GetValue<bool>("ServiceWatchdog"));
+    }
+
+    [Fact]
+    public void EntryKeepsToItsFormatAndRestoresTheValueOnBadText()
+    {
+        TextBoxDC hex = Find<TextBoxDC>("txtLowLevelWriteAddress");
+        TextBoxDC dec = Find<TextBoxDC>("txtServoCmdCountsX");
+        Func<TextBoxDC, char, bool> refused = (box, key) =>
+        {
+            KeyPressEventArgs press = new KeyPressEventArgs(key);
+            Ui.Raise(box, "OnKeyPress", press);
+            return press.Handled;
+        };
+
+        Assert.False(refused(hex, 'f'));
+        Assert.True(refused(hex, 'g'));
+        Assert.False(refused(dec, '7'));
+        Assert.True(refused(dec, 'f'));
+        Assert.Equal(SystemColors.Info, dec.BackColor);
+
+        // text that does not parse is not sent: the box shows the value held for sending again
+        Enter(hex, "12G");
+        Assert.Equal(Convert.ToInt32("300", 8), Client().ClientToServerParameters.GetValue<int>("LowLevelWriteAddress"));
+        Assert.Equal("0C0", hex.Text);
+        Assert.Equal(SystemColors.Window, hex.BackColor);
+    }
+
+    [Fact]
+    public void ServoBiasSlidersSendAndTheDacSliderSendsOnceSettled()
+    {
+        NamedParametersManager.NamedParameters sent = Client().ClientToServerParameters;
+        SliderDC bias = Find<SliderDC>("sliderServoYBias");
+        bias.Value = -4;
+        Ui.Raise(bias, "OnScroll", EventArgs.Empty);
+        Assert.Equal("-4", Find<Control>("txtServoCmdCountsY").Text);
+        Assert.Equal(-4, sent.GetValue<int>("ServoCmdCountsY"));
+
+        TrackBar dac = Find<TrackBar>("tbDacValue");
+        dac.Value = 50;
+        Assert.Equal((0.5).ToString(), Find<Control>("txtSpindleCmdCounts").Text);
+        Assert.Equal(0.0, sent.GetValue<double>("SpindleCmdCounts"));
+        WaitFor(() => sent.GetValue<double>("SpindleCmdCounts") == 0.5, 2000);
+    }
+
+    [Fact]
+    public void DisplayModeShowsCountersInHexOrDecimal()
+    {
+        Client().ServerToClientParameters.SetValue<uint>("EncoderX", 300);
+        Control count = Find<Control>("txtAxisXEncoderCount");
+
+        Find<RadioButton>("optDisplayModeHex").Checked = true;
+        Call("timerDisplayUpdate_Tick", form, EventArgs.Empty);
+        Assert.Equal("012C", count.Text);
+
+        Find<RadioButton>("optDisplayModeDecimal").Checked = true;
+        Call("timerDisplayUpdate_Tick", form, EventArgs.Empty);
+        Assert.Equal("300", count.Text);
+    }
+
+    [Fact]
+    public void ToggleOutputsInvertsEachSpindleBoardOutput()
+    {
+        Find<CheckBox>("chkTapModeBm").Checked = true;
+        Click(Find<Control>("btnToggleOutputsBm"));
+
+        NamedParametersManager.NamedParameters sent = Client().ClientToServerParameters;
+        Assert.True(sent.GetValue<bool>("ServoEnableSpindleBm"));
+        Assert.True(sent.GetValue<bool>("SpindleDirectionFlipBm"));
+        Assert.False(sent.GetValue<bool>("SpindleDecelSelectBm"));
+        Assert.True(sent.GetValue<bool>("LubePumpCmdOnBm"));
+    }
+
+    [Fact]
+    public void Rs232ReceiveBoxFollowsWordWrapAndScrollBars()
+    {
+        TextBox received = Find<TextBox>("tbRs232Recv");
+        Find<CheckBox>("cbWordWrap").Checked = true;
+        Find<CheckBox>("cbScrollBars").Checked = true;
+        Assert.True(received.WordWrap);
+        Assert.Equal(ScrollBars.Both, received.ScrollBars);
+
+        Find<CheckBox>("cbScrollBars").Checked = false;
+        Assert.Equal(ScrollBars.None, received.ScrollBars);
+    }
+
+    [Fact]
+    public void GetLocalIpTakesThisHostsAddressAndTheLabelGoesBackToLoopback()
+    {
+        TextBox ip = Find<TextBox>("txtIpAddress");
+        Click(Find<Control>("cmdGetLocalIp"));
+        Assert.Contains(IPAddress.Parse(ip.Text), Dns.GetHostEntry(Dns.GetHostName()).AddressList);
+
+        Ui.Raise(Find<Control>("lblIpAddress"), "OnDoubleClick", EventArgs.Empty);
+        Assert.Equal("127.0.0.1", ip.Text);
+    }
+}

@@ -140,7 +140,7 @@ public class HWTesterUITests : IDisposable
         // a process with the master's name, for /K to end
         string master = Path.Combine(Path.GetTempPath(), "Touch-UserInterface");
         File.Copy("/bin/sleep", master, true);
-        Process sleeper = Process.Start(master, "60");
+        Process sleeper = Process.Start(new ProcessStartInfo(master, "60") { UseShellExecute = false });
 
         HWTesterUI window = StartWith("/L", "/N", "/K");
         Assert.Equal("127.0.0.1", window.Controls.Find("txtIpAddress", true)[0].Text);

@@ -1,7 +1,4 @@
-using System;
 using System.Windows.Forms;
-using CollapsibleGroupBoxControl;
-using DataConnectionControls;
 
 namespace SimUI
 {
@@ -947,6 +944,10 @@ namespace SimUI
             this.optSpare15.TabIndex = 213;
             this.optSpare15.Text = "Spare 15";
             this.optSpare15.UseInverse = false;
+            // 
+            // optIndexerClamp
+            // 
+            // its handler clears the two ATC outputs while cbStopATCOnLE is checked
             this.optIndexerClamp.CheckedChanged += new System.EventHandler(this.optIndexerClamp_CheckedChanged);
         }
     }

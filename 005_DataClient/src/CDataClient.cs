@@ -152,14 +152,15 @@ namespace DataClient
         /// <summary>
         /// Stop handshake: the caller sets Abort, the worker's loop sees it and writes Dying, and
         /// only then does the caller write Dead. It acts only on a thread that has reached Running,
-        /// and it waits with no timeout until the worker writes Dying.
+        /// and it waits with no timeout until the worker answers: Dying, or Dead from
+        /// KeepAliveThread, which may write it before this loop looks again.
         /// </summary>
         public void KillThread(Thread thread, ref ThreadStatus threadStatus,string threadName)
         {
             if( thread!=null && thread.IsAlive && threadStatus==ThreadStatus.Running )
             {
                 threadStatus = ThreadStatus.Abort;
-                while( threadStatus!=ThreadStatus.Dying ) Thread.Sleep(1);
+                while( threadStatus==ThreadStatus.Abort ) Thread.Sleep(1);
                 threadStatus = ThreadStatus.Dead;
             }
 

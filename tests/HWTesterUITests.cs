@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -27,8 +28,48 @@ public class HWTesterUITests : IDisposable
 
     public void Dispose()
     {
+        // as the Disconnect button does; its keep-alive thread reports back through the window
+        CDataClient client = Client();
+        client.Kill();
+        WaitFor(() => client.tKeepAliveThread == null || !client.tKeepAliveThread.IsAlive);
         form.Close();
         form.Dispose();
+    }
+
+    /// <summary>The server stand-in (stubs/DataServer.cs) on 127.0.0.2 and the window's port.</summary>
+    sealed class Server : IDisposable
+    {
+        readonly Process process;
+        readonly BlockingCollection<string> lines = new BlockingCollection<string>();
+
+        public Server()
+        {
+            string exe = Path.Combine(Path.GetDirectoryName(typeof(Server).Assembly.Location), "DataServer.exe");
+            process = Process.Start(new ProcessStartInfo("mono", exe + " 127.0.0.2 38002")
+                { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
+            process.OutputDataReceived += (sender, e) => { if (e.Data != null) lines.Add(e.Data); };
+            process.BeginOutputReadLine();
+            Expect("listening on 127.0.0.2:38002");
+        }
+
+        /// <summary>Waits up to 10 s for the line, letting the window run meanwhile.</summary>
+        public void Expect(string line)
+        {
+            string next = null;
+            WaitFor(() => lines.TryTake(out next) && next == line, 10000);
+        }
+
+        public void Set(string line) { process.StandardInput.WriteLine("set " + line); }
+
+        public void Dispose() { process.Kill(); process.WaitForExit(); }
+    }
+
+    void Connect(Server server)
+    {
+        Find<TextBox>("txtIpAddress").Text = "127.0.0.2";
+        Click(Find<Control>("cmdConnectToSlave"));
+        WaitFor(() => Find<Control>("cmdConnectToSlave").Text == "Disconnect");
+        server.Expect("KeepAlive = True");
     }
 
     static HWTesterUI Start()
@@ -56,12 +97,12 @@ public class HWTesterUITests : IDisposable
     static void WaitFor(Func<bool> done, int ms = 5000)
     {
         Stopwatch watch = Stopwatch.StartNew();
-        while (!done() && watch.ElapsedMilliseconds < ms)
+        while (!done())
         {
+            Assert.True(watch.ElapsedMilliseconds < ms, "waited " + ms + " ms");
             Application.DoEvents();
             Thread.Sleep(10);
         }
-        Assert.True(done());
     }
 
     static void Click(Control control)
@@ -152,6 +193,67 @@ public class HWTesterUITests : IDisposable
         Assert.Equal("127.0.0.2", window.Controls.Find("txtIpAddress", true)[0].Text);
         Assert.True(Client(window).IsKeepAliveEnabled());
         window.Close();
+    }
+
+    [Fact]
+    public void ConnectShowsThePortsAndDisconnectStops()
+    {
+        using (Server server = new Server())
+        {
+            Connect(server);
+            Assert.Equal("Send Port : " + Client().dataPortSend + ", Recv Port : " + Client().dataPortRecv,
+                Find<Control>("txtConnectionStatus").Text);
+
+            Click(Find<Control>("cmdConnectToSlave"));
+            Assert.Equal("Not Connected!", Find<Control>("txtConnectionStatus").Text);
+            Assert.Equal("Connect", Find<Control>("cmdConnectToSlave").Text);
+        }
+    }
+
+    [Fact]
+    public void AnOutputChangedOnScreenReachesTheServer()
+    {
+        using (Server server = new Server())
+        {
+            Connect(server);
+            Find<CheckBox>("chkCoolantCmd").Checked = true;
+            server.Expect("CoolantCmdOn = True");
+        }
+    }
+
+    [Fact]
+    public void AValueTheServerSendsShowsOnItsInputAndDetectionsReset()
+    {
+        using (Server server = new Server())
+        {
+            Connect(server);
+            RadioButton estop = Find<RadioButton>("optEstop1");
+            Find<CheckBox>("chkDetectInputChanges").Checked = true;
+            server.Set("EstopNotActive1 bool true");
+            server.Set("LowLevelReadByte1 byte 42");
+            WaitFor(() => estop.Checked && Find<Control>("txtLowLevelReadByte1").Text == "2A");
+            WaitFor(() => estop.BackColor == Color.Yellow);
+
+            Click(Find<Control>("cmdResetDetections"));
+            WaitFor(() => estop.BackColor == SystemColors.Control);
+        }
+    }
+
+    [Fact]
+    public void ExitHardwareTesterIsSentWhileTheServerIsAlive()
+    {
+        using (Server server = new Server())
+        {
+            ButtonDC exit = Find<ButtonDC>("cmdExitHWTester");
+            Assert.False(exit.Enabled);
+            Connect(server);
+            WaitFor(() => exit.Enabled);
+            MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+            Ui.Raise(exit, "OnMouseDown", left);
+            server.Expect("ExitHWTester = True");
+            Ui.Raise(exit, "OnMouseUp", left);
+            server.Expect("ExitHWTester = False");
+        }
     }
 
     [Fact]

@@ -20,6 +20,9 @@ public class HWTesterUITests : IDisposable
 {
     const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;
     HWTesterUI form;
+    // the stand-in that a test connects to; stopped after the window's client, whose send thread
+    // would otherwise meet a closed port and show a message box
+    Server server;
 
     public HWTesterUITests()
     {
@@ -32,6 +35,7 @@ public class HWTesterUITests : IDisposable
         CDataClient client = Client();
         client.Kill();
         WaitFor(() => client.tKeepAliveThread == null || !client.tKeepAliveThread.IsAlive);
+        if (server != null) server.Dispose();
         form.Close();
         form.Dispose();
     }
@@ -64,8 +68,9 @@ public class HWTesterUITests : IDisposable
         public void Dispose() { process.Kill(); process.WaitForExit(); }
     }
 
-    void Connect(Server server)
+    void Connect()
     {
+        server = new Server();
         Find<TextBox>("txtIpAddress").Text = "127.0.0.2";
         Click(Find<Control>("cmdConnectToSlave"));
         WaitFor(() => Find<Control>("cmdConnectToSlave").Text == "Disconnect");
@@ -198,62 +203,50 @@ public class HWTesterUITests : IDisposable
     [Fact]
     public void ConnectShowsThePortsAndDisconnectStops()
     {
-        using (Server server = new Server())
-        {
-            Connect(server);
-            Assert.Equal("Send Port : " + Client().dataPortSend + ", Recv Port : " + Client().dataPortRecv,
-                Find<Control>("txtConnectionStatus").Text);
+        Connect();
+        Assert.Equal("Send Port : " + Client().dataPortSend + ", Recv Port : " + Client().dataPortRecv,
+            Find<Control>("txtConnectionStatus").Text);
 
-            Click(Find<Control>("cmdConnectToSlave"));
-            Assert.Equal("Not Connected!", Find<Control>("txtConnectionStatus").Text);
-            Assert.Equal("Connect", Find<Control>("cmdConnectToSlave").Text);
-        }
+        Click(Find<Control>("cmdConnectToSlave"));
+        Assert.Equal("Not Connected!", Find<Control>("txtConnectionStatus").Text);
+        Assert.Equal("Connect", Find<Control>("cmdConnectToSlave").Text);
     }
 
     [Fact]
     public void AnOutputChangedOnScreenReachesTheServer()
     {
-        using (Server server = new Server())
-        {
-            Connect(server);
-            Find<CheckBox>("chkCoolantCmd").Checked = true;
-            server.Expect("CoolantCmdOn = True");
-        }
+        Connect();
+        Find<CheckBox>("chkCoolantCmd").Checked = true;
+        server.Expect("CoolantCmdOn = True");
     }
 
     [Fact]
     public void AValueTheServerSendsShowsOnItsInputAndDetectionsReset()
     {
-        using (Server server = new Server())
-        {
-            Connect(server);
-            RadioButton estop = Find<RadioButton>("optEstop1");
-            Find<CheckBox>("chkDetectInputChanges").Checked = true;
-            server.Set("EstopNotActive1 bool true");
-            server.Set("LowLevelReadByte1 byte 42");
-            WaitFor(() => estop.Checked && Find<Control>("txtLowLevelReadByte1").Text == "2A");
-            WaitFor(() => estop.BackColor == Color.Yellow);
+        Connect();
+        RadioButton estop = Find<RadioButton>("optEstop1");
+        Find<CheckBox>("chkDetectInputChanges").Checked = true;
+        server.Set("EstopNotActive1 bool true");
+        server.Set("LowLevelReadByte1 byte 42");
+        WaitFor(() => estop.Checked && Find<Control>("txtLowLevelReadByte1").Text == "2A");
+        WaitFor(() => estop.BackColor == Color.Yellow);
 
-            Click(Find<Control>("cmdResetDetections"));
-            WaitFor(() => estop.BackColor == SystemColors.Control);
-        }
+        Click(Find<Control>("cmdResetDetections"));
+        WaitFor(() => estop.BackColor == SystemColors.Control);
     }
 
     [Fact]
     public void ExitHardwareTesterIsSentWhileTheServerIsAlive()
     {
-        using (Server server = new Server())
-        {
-            ButtonDC exit = Find<ButtonDC>("cmdExitHWTester");
-            Assert.False(exit.Enabled);
-            Connect(server);
-            WaitFor(() => exit.Enabled);
-            MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-            Ui.Raise(exit, "OnMouseDown", left);
-            server.Expect("ExitHWTester = True");
-            Ui.Raise(exit, "OnMouseUp", left);
-            server.Expect("ExitHWTester = False");
-        }
+        ButtonDC exit = Find<ButtonDC>("cmdExitHWTester");
+        Assert.False(exit.Enabled);
+        Connect();
+        WaitFor(() => exit.Enabled);
+        MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+        Ui.Raise(exit, "OnMouseDown", left);
+        server.Expect("ExitHWTester = True");
+        Ui.Raise(exit, "OnMouseUp", left);
+        server.Expect("ExitHWTester = False");
     }
 
     [Fact]

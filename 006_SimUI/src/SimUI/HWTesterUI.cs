@@ -260,7 +260,7 @@ namespace SimUI
 		{
 			string Str = "";
             string StrClarify = "";
-			// Defaults to WRITE. Each matched branch overwrites this value, so the default only
+			// Defaults to ClientToServer. Each matched branch overwrites this value, so the default only
 			// matters when no branch matches, and then Str stays empty and nothing is set.
 			DataDirectionType dir = DataDirectionType.ClientToServer;
 			Type t = cntrl.GetType();
@@ -303,8 +303,8 @@ namespace SimUI
 			// If any type of control, set the tool tip
 			if (Str != "")
 			{
-                // A direction other than READ or WRITE adds no direction line, but the tooltip is
-                // still set.
+                // A direction other than ServerToClient or ClientToServer adds no direction line,
+                // but the tooltip is still set.
                 switch (dir)
                 {
                     case DataDirectionType.ClientToServer:

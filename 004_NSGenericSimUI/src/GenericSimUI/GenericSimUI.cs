@@ -9,7 +9,7 @@ using System.Security.Principal;
 using System.Net.Sockets;
 using DataClient;
 
-namespace GenericSimUI
+namespace NSGenericSimUI
 {
 	public partial class GenericSimUI : System.Windows.Forms.Form
 	{
@@ -27,9 +27,9 @@ namespace GenericSimUI
 		private int MachineID;
 
 		/// <summary>
-		/// Starts at Disconnected, the state before any connection attempt.
+		/// Starts at NOT_CONNECTED, the state before any connection attempt.
 		/// </summary>
-		private ConnectionStatus connectionStatus = ConnectionStatus.Disconnected;
+		private ConnectionStatus connectionStatus = ConnectionStatus.NOT_CONNECTED;
 		private System.Drawing.Font Swis721_12Font;
 		private System.Drawing.Font Swis721_10Font;
 		private System.Drawing.Font Swis721_8Font;
@@ -391,6 +391,194 @@ namespace GenericSimUI
         private DataConnectionControls.SwitchSimCntrlDC chkCarouselHomeSensor;
         private DataConnectionControls.CheckBoxDC chkSpindleJogMode;
         private DataConnectionControls.CheckBoxDC chkSpindleHoldMode;
+        private DataConnectionControls.LedDC ledStatusGreen;
+        private DataConnectionControls.LedDC ledStatusYellow;
+        private DataConnectionControls.LedDC ledStatusRed;
+        private System.Windows.Forms.Label label72;
+        private DataConnectionControls.CheckBoxDC chkSpareInput_6_2;
+        private DataConnectionControls.CheckBoxDC chkSpareInput_7_2;
+        private DataConnectionControls.CheckBoxDC chkSpareInput_5_2;
+        private DataConnectionControls.CheckBoxDC chkSpareInput3;
+        private DataConnectionControls.RadioButtonDC optSpareOutput_P56;
+        private System.Windows.Forms.Label label66;
+        private DataConnectionControls.SwitchSimCntrlDC chkMaxSpeedFault4;
+        private System.Windows.Forms.Label label67;
+        private DataConnectionControls.SwitchSimCntrlDC switchSimCntrlDC4;
+        private DataConnectionControls.SwitchSimCntrlDC chkMaxSpeedFaultC;
+        private DataConnectionControls.SwitchSimCntrlDC switchSimCntrlDCC;
+        private CollapsibleGroupBoxControl.CollapsibleGroupBox cgrbPartProbe;
+        private DataConnectionControls.CheckBoxDC chkPPTriggerDisabled;
+        private System.Windows.Forms.Label lPartProbeUnits;
+        private DataConnectionControls.TextBoxDC txtPPZDepth;
+        private System.Windows.Forms.Label label87;
+        private DataConnectionControls.SwitchSimCntrlDC chkError;
+        private DataConnectionControls.RadioButtonDC optPPEnableCmd;
+        private System.Windows.Forms.Label label86;
+        private DataConnectionControls.SwitchSimCntrlDC chkPPProbeTrigger;
+        private DataConnectionControls.CheckBoxDC chkPPCircle;
+        private DataConnectionControls.CheckBoxDC chkPPRectangle;
+        private DataConnectionControls.CheckBoxDC checkBoxDC1;
+        private DataConnectionControls.CheckBoxDC chkPPPocket;
+        private DataConnectionControls.CheckBoxDC chkPPBatterLow;
+        private DataConnectionControls.TextBoxDC txtPPSignalDelay;
+        private System.Windows.Forms.Label label83;
+        private DataConnectionControls.TextBoxDC txtPPTipDiameter;
+        private System.Windows.Forms.Label label81;
+        private DataConnectionControls.TextBoxDC txtPPYDim;
+        private System.Windows.Forms.Label label79;
+        private DataConnectionControls.TextBoxDC txtPPStylusLength;
+        private DataConnectionControls.TextBoxDC optPPYCenter;
+        private DataConnectionControls.TextBoxDC txtPPZDim;
+        private DataConnectionControls.TextBoxDC txtPPXDim;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label78;
+        private DataConnectionControls.TextBoxDC txtPPXCenter;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.Label label76;
+        private CollapsibleGroupBoxControl.CollapsibleGroupBox cgrbHydraulicChuck;
+        private System.Windows.Forms.Label label73;
+        private DataConnectionControls.TextBoxDC txtHydChuckClampPos;
+        private DataConnectionControls.RadioButtonDC optPartIsClamped;
+        private DataConnectionControls.ButtonDC cmdHCFootPedalButton;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private DataConnectionControls.SwitchSimCntrlDC chkHCClampOut;
+        private DataConnectionControls.SwitchSimCntrlDC chkHCPedal;
+        private DataConnectionControls.SwitchSimCntrlDC chkHCClampIn;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private DataConnectionControls.RadioButtonDC optHCClampNoCmd;
+        private DataConnectionControls.RadioButtonDC optHCClampInCmd;
+        private DataConnectionControls.RadioButtonDC optHCClampOutCmd;
+        private DataConnectionControls.RadioButtonDC optHighGearCmd;
+        private DataConnectionControls.RadioButtonDC optLowGearCmd;
+        private DataConnectionControls.SwitchSimCntrlDC chkGear4;
+        private DataConnectionControls.SwitchSimCntrlDC chkGear3;
+        private DataConnectionControls.SwitchSimCntrlDC chkGear2;
+        private DataConnectionControls.SwitchSimCntrlDC chkGear1;
+        private System.Windows.Forms.Label label71;
+        private DataConnectionControls.CheckBoxDC chkUseCarousel;
+        private System.Windows.Forms.Label label69;
+        private DataConnectionControls.TextBoxDC txtHydTurClampPos;
+        private DataConnectionControls.SwitchSimCntrlDC switchSimCntrlDC3;
+        private DataConnectionControls.RadioButtonDC OptHydTurretClampCmd;
+        private DataConnectionControls.RadioButtonDC optHydTurretUnclampCmd;
+        private DataConnectionControls.CheckBoxDC chkUse8PosHydTurret;
+        private DataConnectionControls.TextBoxDC textBoxDC2;
+        private DataConnectionControls.SwitchSimCntrlDC chkToolInCarouselSensor;
+        private DataConnectionControls.SwitchSimCntrlDC chkToolInSpindleSensor;
+        private DataConnectionControls.CheckBoxDC chkCtsFilterPressureOk;
+        private System.Windows.Forms.Label label68;
+        private DataConnectionControls.SwitchSimCntrlDC chkCtsPumpPressureOk;
+        private DataConnectionControls.RadioButtonDC optAccessoryCTS;
+        private DataConnectionControls.CheckBoxDC chkLatheTailstockAttachedToSaddle;
+        private System.Windows.Forms.GroupBox groupBox2;
+        private DataConnectionControls.CheckBoxDC chkAugerFwdCmd;
+        private DataConnectionControls.RadioButtonDC optAugerREVOn;
+        private DataConnectionControls.CheckBoxDC chkAugerRevCmd;
+        private DataConnectionControls.RadioButtonDC optAugerFWDOn;
+        private DataConnectionControls.CheckBoxDC chkSaddlePlungerRetracted;
+        private DataConnectionControls.CheckBoxDC chkLeftDoorClosed2;
+        private DataConnectionControls.CheckBoxDC chkLeftDoorClosed1;
+        private DataConnectionControls.RadioButtonDC optDCBusIsChargedC;
+        private DataConnectionControls.RadioButtonDC optDCBusIsCharged4;
+        private DataConnectionControls.RadioButtonDC optDCBusIsChargedZ;
+        private DataConnectionControls.RadioButtonDC optDCBusIsChargedY;
+        private DataConnectionControls.RadioButtonDC optDCBusIsChargedX;
+        private System.Windows.Forms.Label label70;
+        private DataConnectionControls.SwitchSimCntrlDC chkServerDriveFaultC;
+        private DataConnectionControls.SwitchSimCntrlDC ServoNotReadyC;
+        private DataConnectionControls.RadioButtonDC optServerDriveResetC;
+        private DataConnectionControls.RadioButtonDC optServerDriveEnableC;
+        private System.Windows.Forms.Label label65;
+        private DataConnectionControls.RadioButtonDC optAxesBrakeReleaseC;
+        private DataConnectionControls.SwitchSimCntrlDC optAxesNegLimitC;
+        private DataConnectionControls.SwitchSimCntrlDC optAxesPosLimitC;
+        private DataConnectionControls.SwitchSimCntrlDC optAxesHomeSwC;
+        private System.Windows.Forms.Label label64;
+        private DataConnectionControls.TextBoxDC txtAxisPositionC;
+        private DataConnectionControls.CheckBoxDC chkTurnSpindleByHand;
+        private DataConnectionControls.CheckBoxDC chkSpindleMotorFanFault;
+        private DataConnectionControls.CheckBoxDC chkSpindleIndexProxFault;
+        private DataConnectionControls.RadioButtonDC optCoolantThruSpindle;
+        private DataConnectionControls.CheckBoxDC chkQuillBallscrewClutchEngaged;
+        private DataConnectionControls.ButtonDC cmdDblAstrisk;
+        private DataConnectionControls.TextBoxDC EHWclickOnceCmd;
+        private DataConnectionControls.TextBoxDC EHWclickOnceCts;
+        private DataConnectionControls.CheckBoxDC chkMpgEnableSetupSw1;
+        private DataConnectionControls.CheckBoxDC chkMpgEnableSetupSw2;
+        private DataConnectionControls.ButtonIndicatorDC biCmdAir;
+        private DataConnectionControls.ButtonIndicatorDC biCmdCts;
+        private DataConnectionControls.ButtonIndicatorDC biCmdCoolant;
+        private DataConnectionControls.CheckBoxDC chkZEhwParkedSw1;
+        private DataConnectionControls.CheckBoxDC chkZEhwParkedSw2;
+        private System.Windows.Forms.Button btnClick;
+        private DataConnectionControls.CheckBoxDC chkProductionModeSw1;
+        private DataConnectionControls.CheckBoxDC chkProductionModeSw2;
+        private DataConnectionControls.SliderDC sliderFp_EHW;
+        private DataConnectionControls.ButtonIndicatorDC biCmdRSG;
+        private DataConnectionControls.ButtonIndicatorDC biCmdAux;
+        private DataConnectionControls.ButtonIndicatorDC biCmdCoarse;
+        private DataConnectionControls.ButtonIndicatorDC biCmdFine;
+        private DataConnectionControls.ButtonIndicatorDC biCmdSpindleRev;
+        private DataConnectionControls.ButtonIndicatorDC biCmdSpindleOff;
+        private DataConnectionControls.ButtonIndicatorDC biCmdSpindleFwd;
+        private DataConnectionControls.ButtonIndicatorDC biCmdCycleStop;
+        private DataConnectionControls.ButtonIndicatorDC biCmdCycleGo;
+        private System.Windows.Forms.Panel StatusLightPanel;
+        private DataConnectionControls.ButtonIndicatorDC biServoOn;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Button btnMasterHandle;
+        private System.Windows.Forms.TextBox tbMasterHandle;
+
+        // Front panel lamp states decoded from the master's LED messages (ProcessRunPanelLeds).
+        private bool ServoIsOn;
+        private bool SpindleFwdIndicatorOn;
+        private bool SpindleRevIndicatorOn;
+        private bool SpindleOffIndicatorOn;
+        private bool CycleGoIndicatorOn;
+        private bool CycleStopIndicatorOn;
+        private bool AccessoryOn;
+        private bool AccessoryAuto;
+        private bool EhwCourseIndicatorOn;
+        private bool EhwFineIndicatorOn;
+        private bool Jog0001IndicatorOn;
+        private bool Jog0010IndicatorOn;
+        private bool Jog0100IndicatorOn;
+        private bool JogFastIndicatorOn;
+        private bool EhwIndicatorOn;
+        private bool AxisXIndicatorOn;
+        private bool AxisYIndicatorOn;
+        private bool AxisZIndicatorOn;
+        private bool Axis4IndicatorOn;
+
+        /// <summary>
+        /// An InitialStates slot with no saved state. OpenClosedState declares only Open and
+        /// Closed, so this is a value neither of them holds; it is saved as "-1" and parsed back.
+        /// </summary>
+        private const CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState UNKNOWN =
+            (CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState)(-1);
+        // True until SimUI_Load has read the saved group states, so the group boxes resizing
+        // while the window is created do not overwrite them.
+        private bool IgnorePropertyChanged = true;
+        private bool IsMachiningCenter;
+        private int StatusLightType;
+        private bool result;
+        private uint windowMsg;
+
+        // Names of the window messages registered with the master program.
+        private const string msg_SWI_MASTERS_HANDLE = "SWI_MASTERS_HANDLE";
+        private const string msg_SWI_GET_MASTERS_HANDLE = "SWI_GET_MASTERS_HANDLE";
+        private const string msg_SWI_GETLEDS = "PT7FRONTPANELGETLEDS";
+        private const string msg_SWI_SETLEDS = "PT7FRONTPANELSETLEDS";
+        private const string msg_SWI_LEDSTATE = "PT7FRONTPANELLEDSTATE";
+        private const string msg_SWI_USE_CAROUSEL = "SWI_USE_CAROUSEL";
+        private const string msg_SWI_8_POS_SERVO = "SWI_8_POS_SERVO";
+        private const string msg_SWI_SERVO_GO_BUTTON = "SWI_SERVO_GO_BUTTON";
         #endregion
 
         #region "Routines to support non-english font"
@@ -406,55 +594,14 @@ namespace GenericSimUI
         private static extern IntPtr AddFontMemResourceEx(IntPtr pbFont, uint cbFont, IntPtr pdv, [In] ref uint pcFonts);
         #endregion
 
-        #region IP Address Routines
-
+        #region Window messages shared with the master program
         /// <summary>
-        /// Returns the first IPv4 address that DNS reports for this machine's own host name, as
-        /// dotted text, or "?" when there is none. It asks the name resolver rather than listing
-        /// network adapters, so the result follows whatever order the resolver returns.
+        /// RegisterWindowMessage from user32 returns the message id for a name, the same id in
+        /// every process that registers that name, in the range 0xC000 to 0xFFFF. A return of 0
+        /// means it failed; GetLastWin32Error then tells why.
         /// </summary>
-        private String GetMyIPAddress()
-        {
-            System.Net.IPHostEntry host;
-            // The caller gets "?" when the list is empty or holds only IPv6 addresses. The method
-            // never returns null or an empty string.
-            String localIP = "?";
-            // GetHostEntry throws a SocketException when the host name cannot be resolved. Nothing
-            // here catches it, so the exception reaches the caller instead of the method returning
-            // "?".
-            host = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName());
-            foreach (System.Net.IPAddress ip in host.AddressList)
-            {
-                // Only InterNetwork (IPv4) entries are accepted. InterNetworkV6 entries,
-                // link-local ones included, are passed over.
-                if (ip.AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
-                {
-                    localIP = ip.ToString();
-                    // Stopping at the first match lets the resolver's order decide between several
-                    // adapters. For an address list of [IPv6, IPv4 A, IPv4 B] the result is A,
-                    // even when B is the adapter on the same network as the simulated machine.
-                    break;
-                }
-            }
-            return localIP;
-        }
-
-        /// <summary>
-        /// Counts every address DNS returns for the host name, IPv4 and IPv6 alike. This is not the
-        /// number of candidates GetMyIPAddress picks from. For a list of [IPv6, IPv4 A, IPv4 B] it
-        /// returns 3 while only two IPv4 addresses exist.
-        /// </summary>
-        private int GetMyIPAddressCount()
-        {
-            // This lookup is separate from the one in GetMyIPAddress. If adapters change between
-            // the two calls, the count and the chosen address can come from different lists. It
-            // throws SocketException under the same conditions as that method.
-            System.Net.IPHostEntry host = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName());
-            // For a one-dimensional array GetLength(0) equals Length, so an empty address list
-            // gives 0.
-            return host.AddressList.GetLength(0);
-        }
-
+        [DllImport("user32.dll", SetLastError = true)]
+        private static extern uint RegisterWindowMessage(string lpString);
         #endregion
     }
 }

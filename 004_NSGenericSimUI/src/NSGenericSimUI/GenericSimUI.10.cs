@@ -241,7 +241,7 @@ namespace NSGenericSimUI
       if (c.InvokeRequired)
         c.Invoke(new MethodInvoker(() => { SetLed(val, c); }));
       else
-        c.State = val ? LedCtrl.Leds.CLed.LedState.On : LedCtrl.Leds.CLed.LedState.Off;
+        c.State = val ? LedCtrl.Leds.CLed.LedState.ON : LedCtrl.Leds.CLed.LedState.OFF;
     }
 
     /// <summary>
@@ -386,7 +386,7 @@ namespace NSGenericSimUI
         DataConnectionControls.TextBoxDC cntrlDC = (DataConnectionControls.TextBoxDC)cntrl;
         // Only boxes fed from the comm agent are refreshed, so text a user is typing into other
         // boxes is not overwritten.
-        if (cntrlDC.DataDirection == DataConnectionControls.DataDirectionType.FromCommAgent)
+        if (cntrlDC.DataDirection == DataConnectionControls.DataDirectionType.ServerToClient)
         {
 
           try

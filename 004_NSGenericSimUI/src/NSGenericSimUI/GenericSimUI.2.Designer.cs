@@ -724,7 +724,7 @@ namespace NSGenericSimUI
             this.chkServerDriveFaultC.Size =
                 new System.Drawing.Size(37, 25);
             this.chkServerDriveFaultC.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkServerDriveFaultC.TabIndex = 98;
             this.chkServerDriveFaultC.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -750,7 +750,7 @@ namespace NSGenericSimUI
                 "ServoNotReadyCSimCtrl";
             this.ServoNotReadyC.Size = new System.Drawing.Size(37, 25);
             this.ServoNotReadyC.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.ServoNotReadyC.TabIndex = 97;
             this.ServoNotReadyC.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -840,7 +840,7 @@ namespace NSGenericSimUI
             this.chkServerDriveFault4.Size =
                 new System.Drawing.Size(37, 25);
             this.chkServerDriveFault4.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkServerDriveFault4.TabIndex = 93;
             this.chkServerDriveFault4.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -868,7 +868,7 @@ namespace NSGenericSimUI
             this.chkServerDriveFaultZ.Size =
                 new System.Drawing.Size(37, 25);
             this.chkServerDriveFaultZ.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkServerDriveFaultZ.TabIndex = 92;
             this.chkServerDriveFaultZ.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -896,7 +896,7 @@ namespace NSGenericSimUI
             this.chkServerDriveFaultY.Size =
                 new System.Drawing.Size(37, 25);
             this.chkServerDriveFaultY.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkServerDriveFaultY.TabIndex = 91;
             this.chkServerDriveFaultY.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -924,7 +924,7 @@ namespace NSGenericSimUI
             this.chkServerDriveFaultX.Size =
                 new System.Drawing.Size(37, 25);
             this.chkServerDriveFaultX.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkServerDriveFaultX.TabIndex = 90;
             this.chkServerDriveFaultX.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -951,7 +951,7 @@ namespace NSGenericSimUI
                 "ServoNotReady4SimCtrl";
             this.ServoNotReady4.Size = new System.Drawing.Size(37, 25);
             this.ServoNotReady4.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.ServoNotReady4.TabIndex = 89;
             this.ServoNotReady4.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -976,7 +976,7 @@ namespace NSGenericSimUI
                 "ServoNotReadyZSimCtrl";
             this.ServoNotReadyZ.Size = new System.Drawing.Size(37, 25);
             this.ServoNotReadyZ.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.ServoNotReadyZ.TabIndex = 88;
             this.ServoNotReadyZ.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -1001,7 +1001,7 @@ namespace NSGenericSimUI
                 "ServoNotReadyYSimCtrl";
             this.ServoNotReadyY.Size = new System.Drawing.Size(37, 25);
             this.ServoNotReadyY.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.ServoNotReadyY.TabIndex = 87;
             this.ServoNotReadyY.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -1026,7 +1026,7 @@ namespace NSGenericSimUI
                 "ServoNotReadyXSimCtrl";
             this.ServoNotReadyX.Size = new System.Drawing.Size(37, 25);
             this.ServoNotReadyX.SwitchSimFaultMode =
-                DataConnectionControls.SwitchSimFaultMode.None;
+                DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.ServoNotReadyX.TabIndex = 86;
             this.ServoNotReadyX.TextImageRelation =
                 System.Windows.Forms.TextImageRelation.ImageBeforeText;

@@ -2,7 +2,7 @@ using System.IO.Ports;
 using System.Net.NetworkInformation;
 using System.Timers;
 using System.Windows.Forms;
-using CSDataClientDLL;
+using DataClient;
 using NamedParametersManager;
 
 namespace NSGenericSimUI;

@@ -267,7 +267,7 @@ namespace NSGenericSimUI
             this.cgrbAxes.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbAxes.IconClosed")));
             this.cgrbAxes.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbAxes.IconOpen")));
             this.cgrbAxes.ImeMode = System.Windows.Forms.ImeMode.Off;
-            this.cgrbAxes.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.CLOSED;
+            this.cgrbAxes.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed;
             this.cgrbAxes.Location = new System.Drawing.Point(0, 637);
             this.cgrbAxes.Name = "cgrbAxes";
             this.cgrbAxes.OpenHeight = 178;
@@ -311,7 +311,7 @@ namespace NSGenericSimUI
             this.optAxesNegLimitC.ParamName = "LimitSwNegC";
             this.optAxesNegLimitC.ParamNameSimCntrl = "LimitSwNegCSimCtrl";
             this.optAxesNegLimitC.Size = new System.Drawing.Size(40, 21);
-            this.optAxesNegLimitC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesNegLimitC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesNegLimitC.TabIndex = 65;
             this.optAxesNegLimitC.TabStop = true;
             this.optAxesNegLimitC.Text = " ";
@@ -330,7 +330,7 @@ namespace NSGenericSimUI
             this.optAxesPosLimitC.ParamName = "LimitSwPosC";
             this.optAxesPosLimitC.ParamNameSimCntrl = "LimitSwPosCSimCtrl";
             this.optAxesPosLimitC.Size = new System.Drawing.Size(38, 28);
-            this.optAxesPosLimitC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesPosLimitC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesPosLimitC.TabIndex = 66;
             this.optAxesPosLimitC.TabStop = true;
             this.optAxesPosLimitC.Text = " ";
@@ -350,7 +350,7 @@ namespace NSGenericSimUI
             this.optAxesHomeSwC.ParamName = "HomeSwC";
             this.optAxesHomeSwC.ParamNameSimCntrl = "HomeSwCSimCtrl";
             this.optAxesHomeSwC.Size = new System.Drawing.Size(40, 28);
-            this.optAxesHomeSwC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesHomeSwC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesHomeSwC.TabIndex = 63;
             this.optAxesHomeSwC.Text = " ";
             this.optAxesHomeSwC.UseVisualStyleBackColor = false;
@@ -369,7 +369,7 @@ namespace NSGenericSimUI
             // txtAxisPositionC
             // 
             this.txtAxisPositionC.ActualValue = ((double?)(null));
-            this.txtAxisPositionC.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtAxisPositionC.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtAxisPositionC.DataType = "double";
             this.txtAxisPositionC.ExtraToolTip = null;
             this.txtAxisPositionC.FormatString = "F4";
@@ -416,7 +416,7 @@ namespace NSGenericSimUI
             this.optAxesNegLimit4.ParamName = "LimitSwNeg4";
             this.optAxesNegLimit4.ParamNameSimCntrl = "LimitSwNeg4SimCtrl";
             this.optAxesNegLimit4.Size = new System.Drawing.Size(40, 21);
-            this.optAxesNegLimit4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesNegLimit4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesNegLimit4.TabIndex = 59;
             this.optAxesNegLimit4.TabStop = true;
             this.optAxesNegLimit4.Text = " ";
@@ -435,7 +435,7 @@ namespace NSGenericSimUI
             this.optAxesPosLimit4.ParamName = "LimitSwPos4";
             this.optAxesPosLimit4.ParamNameSimCntrl = "LimitSwPos4SimCtrl";
             this.optAxesPosLimit4.Size = new System.Drawing.Size(38, 28);
-            this.optAxesPosLimit4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesPosLimit4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesPosLimit4.TabIndex = 60;
             this.optAxesPosLimit4.TabStop = true;
             this.optAxesPosLimit4.Text = " ";
@@ -455,7 +455,7 @@ namespace NSGenericSimUI
             this.optAxesHomeSw4.ParamName = "HomeSw4";
             this.optAxesHomeSw4.ParamNameSimCntrl = "HomeSw4SimCtrl";
             this.optAxesHomeSw4.Size = new System.Drawing.Size(40, 28);
-            this.optAxesHomeSw4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesHomeSw4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesHomeSw4.TabIndex = 57;
             this.optAxesHomeSw4.Text = " ";
             this.optAxesHomeSw4.UseVisualStyleBackColor = false;
@@ -474,7 +474,7 @@ namespace NSGenericSimUI
             // txtAxisPosition4
             // 
             this.txtAxisPosition4.ActualValue = ((double?)(null));
-            this.txtAxisPosition4.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtAxisPosition4.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtAxisPosition4.DataType = "double";
             this.txtAxisPosition4.ExtraToolTip = null;
             this.txtAxisPosition4.FormatString = "F4";
@@ -521,7 +521,7 @@ namespace NSGenericSimUI
             this.optAxesNegLimitZ.ParamName = "LimitSwNegZ";
             this.optAxesNegLimitZ.ParamNameSimCntrl = "LimitSwNegZSimCtrl";
             this.optAxesNegLimitZ.Size = new System.Drawing.Size(40, 21);
-            this.optAxesNegLimitZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesNegLimitZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesNegLimitZ.TabIndex = 53;
             this.optAxesNegLimitZ.TabStop = true;
             this.optAxesNegLimitZ.Text = " ";
@@ -540,7 +540,7 @@ namespace NSGenericSimUI
             this.optAxesPosLimitZ.ParamName = "LimitSwPosZ";
             this.optAxesPosLimitZ.ParamNameSimCntrl = "LimitSwPosZSimCtrl";
             this.optAxesPosLimitZ.Size = new System.Drawing.Size(38, 28);
-            this.optAxesPosLimitZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesPosLimitZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesPosLimitZ.TabIndex = 53;
             this.optAxesPosLimitZ.TabStop = true;
             this.optAxesPosLimitZ.Text = " ";
@@ -579,7 +579,7 @@ namespace NSGenericSimUI
             this.optAxesNegLimitY.ParamName = "LimitSwNegY";
             this.optAxesNegLimitY.ParamNameSimCntrl = "LimitSwNegYSimCtrl";
             this.optAxesNegLimitY.Size = new System.Drawing.Size(40, 21);
-            this.optAxesNegLimitY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesNegLimitY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesNegLimitY.TabIndex = 53;
             this.optAxesNegLimitY.TabStop = true;
             this.optAxesNegLimitY.Text = " ";
@@ -598,7 +598,7 @@ namespace NSGenericSimUI
             this.optAxesPosLimitY.ParamName = "LimitSwPosY";
             this.optAxesPosLimitY.ParamNameSimCntrl = "LimitSwPosYSimCtrl";
             this.optAxesPosLimitY.Size = new System.Drawing.Size(38, 31);
-            this.optAxesPosLimitY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesPosLimitY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesPosLimitY.TabIndex = 53;
             this.optAxesPosLimitY.TabStop = true;
             this.optAxesPosLimitY.Text = " ";
@@ -637,7 +637,7 @@ namespace NSGenericSimUI
             this.optAxesNegLimitX.ParamName = "LimitSwNegX";
             this.optAxesNegLimitX.ParamNameSimCntrl = "LimitSwNegXSimCtrl";
             this.optAxesNegLimitX.Size = new System.Drawing.Size(40, 21);
-            this.optAxesNegLimitX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesNegLimitX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesNegLimitX.TabIndex = 53;
             this.optAxesNegLimitX.TabStop = true;
             this.optAxesNegLimitX.Text = " ";
@@ -693,7 +693,7 @@ namespace NSGenericSimUI
             this.optAxesHomeSwZ.ParamName = "HomeSwZ";
             this.optAxesHomeSwZ.ParamNameSimCntrl = "HomeSwZSimCtrl";
             this.optAxesHomeSwZ.Size = new System.Drawing.Size(40, 28);
-            this.optAxesHomeSwZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesHomeSwZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesHomeSwZ.TabIndex = 41;
             this.optAxesHomeSwZ.Text = " ";
             this.optAxesHomeSwZ.UseVisualStyleBackColor = false;
@@ -712,7 +712,7 @@ namespace NSGenericSimUI
             // txtAxisPositionZ
             // 
             this.txtAxisPositionZ.ActualValue = ((double?)(null));
-            this.txtAxisPositionZ.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtAxisPositionZ.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtAxisPositionZ.DataType = "double";
             this.txtAxisPositionZ.ExtraToolTip = null;
             this.txtAxisPositionZ.FormatString = "F4";
@@ -740,7 +740,7 @@ namespace NSGenericSimUI
             this.optAxesHomeSwY.ParamName = "HomeSwY";
             this.optAxesHomeSwY.ParamNameSimCntrl = "HomeSwYSimCtrl";
             this.optAxesHomeSwY.Size = new System.Drawing.Size(40, 31);
-            this.optAxesHomeSwY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesHomeSwY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesHomeSwY.TabIndex = 38;
             this.optAxesHomeSwY.Text = " ";
             this.optAxesHomeSwY.UseVisualStyleBackColor = false;
@@ -759,7 +759,7 @@ namespace NSGenericSimUI
             // txtAxisPositionY
             // 
             this.txtAxisPositionY.ActualValue = ((double?)(null));
-            this.txtAxisPositionY.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtAxisPositionY.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtAxisPositionY.DataType = "double";
             this.txtAxisPositionY.ExtraToolTip = null;
             this.txtAxisPositionY.FormatString = "F4";
@@ -787,7 +787,7 @@ namespace NSGenericSimUI
             this.optAxesHomeSwX.ParamName = "HomeSwX";
             this.optAxesHomeSwX.ParamNameSimCntrl = "HomeSwXSimCtrl";
             this.optAxesHomeSwX.Size = new System.Drawing.Size(40, 34);
-            this.optAxesHomeSwX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesHomeSwX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesHomeSwX.TabIndex = 34;
             this.optAxesHomeSwX.Text = " ";
             this.optAxesHomeSwX.UseVisualStyleBackColor = false;
@@ -806,7 +806,7 @@ namespace NSGenericSimUI
             // txtAxisPositionX
             // 
             this.txtAxisPositionX.ActualValue = ((double?)(null));
-            this.txtAxisPositionX.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtAxisPositionX.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtAxisPositionX.DataType = "double";
             this.txtAxisPositionX.ExtraToolTip = null;
             this.txtAxisPositionX.FormatString = "F4";
@@ -833,7 +833,7 @@ namespace NSGenericSimUI
             this.optAxesPosLimitX.ParamName = "LimitSwPosX";
             this.optAxesPosLimitX.ParamNameSimCntrl = "LimitSwPosXSimCtrl";
             this.optAxesPosLimitX.Size = new System.Drawing.Size(38, 34);
-            this.optAxesPosLimitX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.FaultInverted;
+            this.optAxesPosLimitX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Invert;
             this.optAxesPosLimitX.TabIndex = 53;
             this.optAxesPosLimitX.TabStop = true;
             this.optAxesPosLimitX.Text = " ";
@@ -880,7 +880,7 @@ namespace NSGenericSimUI
             this.cgrbSpindle.Dock = System.Windows.Forms.DockStyle.Top;
             this.cgrbSpindle.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbSpindle.IconClosed")));
             this.cgrbSpindle.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbSpindle.IconOpen")));
-            this.cgrbSpindle.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.CLOSED;
+            this.cgrbSpindle.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed;
             this.cgrbSpindle.Location = new System.Drawing.Point(0, 622);
             this.cgrbSpindle.Name = "cgrbSpindle";
             this.cgrbSpindle.OpenHeight = 295;

@@ -51,6 +51,10 @@ namespace NSGenericSimUI
             this.DataClient = new CDataClient(true /*maintains connection*/, SendDataInterval);
             this.DataClient.OnGUIEvent += new GUIEventHandler(UpdateUIEvent);
 
+            // Create the parameters before the window is shown: the jog stick sends its centred
+            // position as soon as it is created, before SimUI_Load runs.
+            ConfigureParameters();
+
 
             // Must set these first before StartConnect
 
@@ -307,6 +311,7 @@ namespace NSGenericSimUI
             UpdateInitialStates();
 
             SaveInitialStates();
+            IgnorePropertyChanged = false;
 
             //assign the fonts to the CButtonIndicators (they will not auto refresh)
             biCmdCycleGo.ButtonFont = Swis721_12Font;
@@ -337,9 +342,6 @@ namespace NSGenericSimUI
             // Get the machine ID key for adding parameters that depend on the machine ID
             MachineID = SupportFunctions.getMachineIdKeyFromRegistry();
             txtOfflineMachineIdKey.Text = MachineID.ToString();
-
-            // Create the parameters
-            ConfigureParameters();
 
             SetIsMachiningCenter(MachineID);
             UpdateStatusLightSettings();
@@ -404,8 +406,8 @@ namespace NSGenericSimUI
             IsMachiningCenter |= ((MachineID == 178) ||
                                   (MachineID == 180));
 
-            cgrpFrontPanelVMX.InitialState = IsMachiningCenter ? CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.EXPANDED :
-                                                                 CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.COLLAPSED;
+            cgrpFrontPanelVMX.InitialState = IsMachiningCenter ? CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Open :
+                                                                 CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed;
         }
 
         void UpdateStatusLightSettings()
@@ -477,7 +479,7 @@ namespace NSGenericSimUI
         void SetToolTips(Control cntrl)
         {
             string data = "";
-            DataDirectionType direction = DataDirectionType.OFFLINE;
+            DataDirectionType direction = DataDirectionType.DirectionNotSet;
 
             // The exact type is compared, so controls derived from these DC types get no tooltip.
             if (cntrl.GetType() == typeof(CheckBoxDC))
@@ -522,10 +524,10 @@ namespace NSGenericSimUI
             {
                 switch (direction)
                 {
-                    case DataDirectionType.SEND:
+                    case DataDirectionType.ClientToServer:
                         data += "\nDir: GUI to Slave";
                         break;
-                    case DataDirectionType.RECEIVE:
+                    case DataDirectionType.ServerToClient:
                         data += "\nDir: Slave to GUI";
                         break;
                 }
@@ -620,7 +622,7 @@ namespace NSGenericSimUI
 
         private void timerReconnect_Tick(object sender, EventArgs e)
         {
-            if (connectionStatus == Connection.OFFLINE)
+            if (connectionStatus == ConnectionStatus.NOT_CONNECTED)
             {
                 cmdConnectToSlave_Click(sender, e);
             }
@@ -628,7 +630,7 @@ namespace NSGenericSimUI
 
         private void chkAutoReconnect_CheckedChanged(object sender, EventArgs e)
         {
-            if ((chkAutoReconnect.Checked == true) && (connectionStatus == Connection.OFFLINE))
+            if ((chkAutoReconnect.Checked == true) && (connectionStatus == ConnectionStatus.NOT_CONNECTED))
             {
                 timerReconnect.Enabled = true;
             }
@@ -847,7 +849,7 @@ namespace NSGenericSimUI
                     return;
                 }
 
-                if (txt.DataDirection == DataDirectionType.SEND)
+                if (txt.DataDirection == DataDirectionType.ClientToServer)
                 {
                     try
                     {

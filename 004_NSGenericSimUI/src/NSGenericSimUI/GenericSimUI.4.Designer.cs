@@ -287,7 +287,7 @@ namespace NSGenericSimUI
                 this.cgrbCriticalKeys.Dock = System.Windows.Forms.DockStyle.Top;
                 this.cgrbCriticalKeys.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbCriticalKeys.IconClosed")));
                 this.cgrbCriticalKeys.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbCriticalKeys.IconOpen")));
-                this.cgrbCriticalKeys.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.OPEN;
+                this.cgrbCriticalKeys.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Open;
                 this.cgrbCriticalKeys.Location = new System.Drawing.Point(0, 306);
                 this.cgrbCriticalKeys.Name = "cgrbCriticalKeys";
                 this.cgrbCriticalKeys.OpenHeight = 132;
@@ -627,7 +627,7 @@ namespace NSGenericSimUI
                 this.cgrbControl.Dock = System.Windows.Forms.DockStyle.Top;
                 this.cgrbControl.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbControl.IconClosed")));
                 this.cgrbControl.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbControl.IconOpen")));
-                this.cgrbControl.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.OPEN;
+                this.cgrbControl.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Open;
                 this.cgrbControl.Location = new System.Drawing.Point(0, 147);
                 this.cgrbControl.Name = "cgrbControl";
                 this.cgrbControl.OpenHeight = 159;

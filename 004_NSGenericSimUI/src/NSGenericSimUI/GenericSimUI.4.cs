@@ -31,7 +31,7 @@ namespace NSGenericSimUI
                 if (SenderItem.Tag.ToString() == "CLEAR_FAULTS")
                 { 
                     cntrl.Image = this.imlSwitchSimCntrlIcons.Images[0]; //clearFaults.png 
-                    cntrl.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFaults;
+                    cntrl.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
 
                 }
                 else if (SenderItem.Tag.ToString() == "FORCE_HIGH")
@@ -259,7 +259,7 @@ namespace NSGenericSimUI
             try
             {
                 // All four direction flags are cleared before the new one is set, so at most one
-                // flag is true after each move, and NONE leaves all of them false.
+                // flag is true after each move, and Centered leaves all of them false.
                 DataClient.ClientToServerParameters.SetValue<bool>(jogStickDC1.ZNegativeParamName, false);
                 DataClient.ClientToServerParameters.SetValue<bool>(jogStickDC1.ZPositiveParamName, false);
                 DataClient.ClientToServerParameters.SetValue<bool>(jogStickDC1.XPositiveParamName, false);
@@ -267,23 +267,23 @@ namespace NSGenericSimUI
 
                 switch (e.Position)
                 {
-                    case (JogStick.JogStickPositionValue.ZPlus):
+                    case (JogStick.JogStickPositionValue.PositionLeft):
                         DataClient.ClientToServerParameters.SetValue<bool>(jogStickDC1.ZNegativeParamName, true);
                         break;
 
-                    case (JogStick.JogStickPositionValue.ZMinus):
+                    case (JogStick.JogStickPositionValue.PositionRight):
                         DataClient.ClientToServerParameters.SetValue<bool>(jogStickDC1.ZPositiveParamName, true);
                         break;
 
-                    case (JogStick.JogStickPositionValue.XPlus):
+                    case (JogStick.JogStickPositionValue.PositionTop):
                         DataClient.ClientToServerParameters.SetValue<bool>(jogStickDC1.XPositiveParamName, true);
                         break;
 
-                    case (JogStick.JogStickPositionValue.XMinus):
+                    case (JogStick.JogStickPositionValue.PositionBottom):
                         DataClient.ClientToServerParameters.SetValue<bool>(jogStickDC1.XNegativeParamName, true);
                         break;
 
-                    case (JogStick.JogStickPositionValue.NONE):
+                    case (JogStick.JogStickPositionValue.Centered):
                         break;
 
                     default:
@@ -584,7 +584,7 @@ namespace NSGenericSimUI
             { // setting is there, but no value: set all to unknown state
                 // With no saved value every slot is UNKNOWN and SetInitialStates is not run, so
                 // every group box keeps the state set in the designer.
-                this.InitialStates = Enumerable.Repeat(CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.UNKNOWN, 30).ToList();
+                this.InitialStates = Enumerable.Repeat(UNKNOWN, 30).ToList();
                 return;
             }
 
@@ -605,7 +605,7 @@ namespace NSGenericSimUI
                 { // add more items at the end (unknown state) to get to 30
                     // The list is always exactly 30 long. For example, 5 saved names get 25
                     // UNKNOWN slots appended, and 32 names are cut to the first 30.
-                    list.AddRange(Enumerable.Repeat(CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.UNKNOWN, 30 - list.Count));
+                    list.AddRange(Enumerable.Repeat(UNKNOWN, 30 - list.Count));
                 }
                 else if (list.Count > 30)
                 { // give it 30 items only
@@ -626,7 +626,7 @@ namespace NSGenericSimUI
             catch (ArgumentException ae)
             {
                 MessageBox.Show("Error parsing the enum list from settings: " + ae.Message);
-                this.InitialStates = Enumerable.Repeat(CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.UNKNOWN, 30).ToList();
+                this.InitialStates = Enumerable.Repeat(UNKNOWN, 30).ToList();
             }
         }
         /// <summary>
@@ -648,7 +648,7 @@ namespace NSGenericSimUI
                 // I don't save unknown, so it isn't really unknown, it is just that 
                 // we didn't read one in or skipped one because it was the wrong type
                 if (this.InitialStates[index] !=
-                     CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.UNKNOWN)
+                     UNKNOWN)
                 {   // actually set the initial state as indicated in InitialStates[index]
                     // Slots holding UNKNOWN leave the box's designer state untouched. That is how
                     // both an empty setting and a padded short list behave.

@@ -8,9 +8,9 @@ using DataConnectionControls;
 
 
 
-using CSBindingProperties;
+using BindingProperties;
 
-using NSDataClient;
+using DataClient;
 
 namespace NSGenericSimUI
 {

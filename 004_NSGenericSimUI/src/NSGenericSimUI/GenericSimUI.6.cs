@@ -3,14 +3,11 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using CSDataClient;
+using DataClient;
 using DataConnectionControls;
 
-using NSMachineSim;
-using GenericMachineSim;
-using EditLogMessages;
-using CSNamedParameters;
-using CSBindingProperties;
+using NamedParametersManager;
+using BindingProperties;
 
 namespace NSGenericSimUI
 {
@@ -60,7 +57,7 @@ namespace NSGenericSimUI
             // txtHydChuckClampPos
             // 
             this.txtHydChuckClampPos.ActualValue = null;
-            this.txtHydChuckClampPos.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtHydChuckClampPos.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtHydChuckClampPos.DataType = "double";
             this.txtHydChuckClampPos.ExtraToolTip = null;
             this.txtHydChuckClampPos.FormatString = "F2";
@@ -133,7 +130,7 @@ namespace NSGenericSimUI
             this.chkHCClampOut.ParamName = "HCClampOutSw";
             this.chkHCClampOut.ParamNameSimCntrl = "HCClampOutSwSimCtrl";
             this.chkHCClampOut.Size = new System.Drawing.Size(113, 21);
-            this.chkHCClampOut.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.chkHCClampOut.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkHCClampOut.TabIndex = 70;
             this.chkHCClampOut.Tag = "";
             this.chkHCClampOut.Text = "Clamp Out-Pos";
@@ -153,7 +150,7 @@ namespace NSGenericSimUI
             this.chkHCPedal.ParamName = "HCPedalSw";
             this.chkHCPedal.ParamNameSimCntrl = "HCPedalSwSimCtrl";
             this.chkHCPedal.Size = new System.Drawing.Size(66, 21);
-            this.chkHCPedal.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.chkHCPedal.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkHCPedal.TabIndex = 68;
             this.chkHCPedal.Tag = "";
             this.chkHCPedal.Text = "Pedal";
@@ -173,7 +170,7 @@ namespace NSGenericSimUI
             this.chkHCClampIn.ParamName = "HCClampInSw";
             this.chkHCClampIn.ParamNameSimCntrl = "HCClampInSwSimCtrl";
             this.chkHCClampIn.Size = new System.Drawing.Size(111, 21);
-            this.chkHCClampIn.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.chkHCClampIn.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkHCClampIn.TabIndex = 69;
             this.chkHCClampIn.Tag = "";
             this.chkHCClampIn.Text = "Clamp In-Pos";
@@ -331,7 +328,7 @@ namespace NSGenericSimUI
             this.chkGear4.ParamName = "Gear4Sw";
             this.chkGear4.ParamNameSimCntrl = "Gear4SwSimCtrl";
             this.chkGear4.Size = new System.Drawing.Size(70, 21);
-            this.chkGear4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.chkGear4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkGear4.TabIndex = 70;
             this.chkGear4.Tag = "";
             this.chkGear4.Text = "Gear4";
@@ -351,7 +348,7 @@ namespace NSGenericSimUI
             this.chkGear3.ParamName = "Gear3Sw";
             this.chkGear3.ParamNameSimCntrl = "Gear3SwSimCtrl";
             this.chkGear3.Size = new System.Drawing.Size(70, 21);
-            this.chkGear3.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.chkGear3.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkGear3.TabIndex = 69;
             this.chkGear3.Tag = "";
             this.chkGear3.Text = "Gear3";
@@ -371,7 +368,7 @@ namespace NSGenericSimUI
             this.chkGear2.ParamName = "Gear2Sw";
             this.chkGear2.ParamNameSimCntrl = "Gear2SwSimCtrl";
             this.chkGear2.Size = new System.Drawing.Size(70, 21);
-            this.chkGear2.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.chkGear2.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkGear2.TabIndex = 68;
             this.chkGear2.Tag = "";
             this.chkGear2.Text = "Gear2";
@@ -391,7 +388,7 @@ namespace NSGenericSimUI
             this.chkGear1.ParamName = "Gear1Sw";
             this.chkGear1.ParamNameSimCntrl = "Gear1SwSimCtrl";
             this.chkGear1.Size = new System.Drawing.Size(70, 21);
-            this.chkGear1.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.chkGear1.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkGear1.TabIndex = 67;
             this.chkGear1.Tag = "";
             this.chkGear1.Text = "Gear1";
@@ -417,7 +414,7 @@ namespace NSGenericSimUI
             // txtGearRatio
             // 
             this.txtGearRatio.ActualValue = null;
-            this.txtGearRatio.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtGearRatio.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtGearRatio.DataType = "double";
             this.txtGearRatio.ExtraToolTip = null;
             this.txtGearRatio.FormatString = "F3";
@@ -435,7 +432,7 @@ namespace NSGenericSimUI
             // textBoxDC1
             // 
             this.textBoxDC1.ActualValue = null;
-            this.textBoxDC1.DataDirection = DataConnectionControls.DataDirectionType.Write;
+            this.textBoxDC1.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.textBoxDC1.DataType = "int";
             this.textBoxDC1.ExtraToolTip = null;
             this.textBoxDC1.FormatString = "D";
@@ -518,9 +515,9 @@ namespace NSGenericSimUI
             this.jogStickDC1.ControlBackColor = System.Drawing.SystemColors.GradientInactiveCaption;
             this.jogStickDC1.LabelHeight = 15;
             this.jogStickDC1.LabelTextBottom = JogStick.JogStickLabelSelection.None;
-            this.jogStickDC1.LabelTextLeft = JogStick.JogStickLabelSelection.Sel_Z1;
-            this.jogStickDC1.LabelTextRight = JogStick.JogStickLabelSelection.Sel_Z2;
-            this.jogStickDC1.LabelTextTop = JogStick.JogStickLabelSelection.Sel_X1;
+            this.jogStickDC1.LabelTextLeft = JogStick.JogStickLabelSelection.ZPlus;
+            this.jogStickDC1.LabelTextRight = JogStick.JogStickLabelSelection.ZMinus;
+            this.jogStickDC1.LabelTextTop = JogStick.JogStickLabelSelection.XPlus;
             this.jogStickDC1.LabelWidth = 24;
             this.jogStickDC1.Location = new System.Drawing.Point(105, 117);
             this.jogStickDC1.Margin = new System.Windows.Forms.Padding(0);
@@ -648,7 +645,7 @@ namespace NSGenericSimUI
             this.optMillIndexerMoveComplete.ParamName = "MillIndexerMoveComplete";
             this.optMillIndexerMoveComplete.ParamNameSimCntrl = "MillIndexerMoveCompleteSimCtrl";
             this.optMillIndexerMoveComplete.Size = new System.Drawing.Size(116, 21);
-            this.optMillIndexerMoveComplete.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.optMillIndexerMoveComplete.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.optMillIndexerMoveComplete.TabIndex = 14;
             this.optMillIndexerMoveComplete.Text = "Move Complete";
             this.optMillIndexerMoveComplete.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -657,7 +654,7 @@ namespace NSGenericSimUI
             // txtMillIndexerCurrentPositionDeg
             // 
             this.txtMillIndexerCurrentPositionDeg.ActualValue = null;
-            this.txtMillIndexerCurrentPositionDeg.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtMillIndexerCurrentPositionDeg.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtMillIndexerCurrentPositionDeg.DataType = "double";
             this.txtMillIndexerCurrentPositionDeg.Enabled = false;
             this.txtMillIndexerCurrentPositionDeg.ExtraToolTip = null;
@@ -674,7 +671,7 @@ namespace NSGenericSimUI
             // txtMillPartIndexerNextCmdAngle
             // 
             this.txtMillPartIndexerNextCmdAngle.ActualValue = null;
-            this.txtMillPartIndexerNextCmdAngle.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtMillPartIndexerNextCmdAngle.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtMillPartIndexerNextCmdAngle.DataType = "double";
             this.txtMillPartIndexerNextCmdAngle.Enabled = false;
             this.txtMillPartIndexerNextCmdAngle.ExtraToolTip = null;
@@ -781,7 +778,7 @@ namespace NSGenericSimUI
             // txtCarouselToolPosition
             // 
             this.txtCarouselToolPosition.ActualValue = null;
-            this.txtCarouselToolPosition.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtCarouselToolPosition.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtCarouselToolPosition.DataType = "int";
             this.txtCarouselToolPosition.ExtraToolTip = null;
             this.txtCarouselToolPosition.FormatString = "F0";
@@ -808,7 +805,7 @@ namespace NSGenericSimUI
             this.chkCarouselHomeSensor.ParamName = "CarouselHomeSensorOn";
             this.chkCarouselHomeSensor.ParamNameSimCntrl = "CarouselHomeSensorOnSimCtrl";
             this.chkCarouselHomeSensor.Size = new System.Drawing.Size(115, 21);
-            this.chkCarouselHomeSensor.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.chkCarouselHomeSensor.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkCarouselHomeSensor.TabIndex = 64;
             this.chkCarouselHomeSensor.Tag = "";
             this.chkCarouselHomeSensor.Text = "Home Sensor";
@@ -828,7 +825,7 @@ namespace NSGenericSimUI
             this.chkCarouselCounterSensor.ParamName = "CarouselCounterSensorOn";
             this.chkCarouselCounterSensor.ParamNameSimCntrl = "CarouselCounterSensorOnSimCtrl";
             this.chkCarouselCounterSensor.Size = new System.Drawing.Size(126, 21);
-            this.chkCarouselCounterSensor.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.Normal;
+            this.chkCarouselCounterSensor.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkCarouselCounterSensor.TabIndex = 63;
             this.chkCarouselCounterSensor.Tag = "";
             this.chkCarouselCounterSensor.Text = "Counter Sensor";
@@ -849,7 +846,7 @@ namespace NSGenericSimUI
             // txtCarouselMotorPosition
             // 
             this.txtCarouselMotorPosition.ActualValue = null;
-            this.txtCarouselMotorPosition.DataDirection = DataConnectionControls.DataDirectionType.Display;
+            this.txtCarouselMotorPosition.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtCarouselMotorPosition.DataType = "double";
             this.txtCarouselMotorPosition.ExtraToolTip = null;
             this.txtCarouselMotorPosition.FormatString = "F2";

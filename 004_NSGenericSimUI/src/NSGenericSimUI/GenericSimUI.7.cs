@@ -104,7 +104,7 @@ namespace NSGenericSimUI
             this.chkIsRunning.ParamName = "SpindleIsRunning";
             this.chkIsRunning.ParamNameSimCntrl = "SpindleIsRunningSimCtrl";
             this.chkIsRunning.Size = new System.Drawing.Size(93, 28);
-            this.chkIsRunning.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.DisableAllEvents;
+            this.chkIsRunning.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkIsRunning.TabIndex = 86;
             this.chkIsRunning.Text = " Is Running";
             this.chkIsRunning.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -124,7 +124,7 @@ namespace NSGenericSimUI
             // txtSpindleRPM
             // 
             this.txtSpindleRPM.ActualValue = null;
-            this.txtSpindleRPM.DataDirection = DataConnectionControls.DataDirectionType.Recv;
+            this.txtSpindleRPM.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtSpindleRPM.DataType = "double";
             this.txtSpindleRPM.ExtraToolTip = null;
             this.txtSpindleRPM.FormatString = "F1";
@@ -159,7 +159,7 @@ namespace NSGenericSimUI
             this.chkSpindleFault.ParamName = "SpindleFault";
             this.chkSpindleFault.ParamNameSimCntrl = "SpindleFaultSimCtrl";
             this.chkSpindleFault.Size = new System.Drawing.Size(38, 30);
-            this.chkSpindleFault.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.DisableAllEvents;
+            this.chkSpindleFault.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkSpindleFault.TabIndex = 83;
             this.chkSpindleFault.Tag = "";
             this.chkSpindleFault.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -178,7 +178,7 @@ namespace NSGenericSimUI
             this.chkSpindleMaxTorqueExceeded.ParamName = "SpindleMaxTorqueExceeded";
             this.chkSpindleMaxTorqueExceeded.ParamNameSimCntrl = "SpindleMaxTorqueExceededSimCtrl";
             this.chkSpindleMaxTorqueExceeded.Size = new System.Drawing.Size(37, 24);
-            this.chkSpindleMaxTorqueExceeded.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.DisableAllEvents;
+            this.chkSpindleMaxTorqueExceeded.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkSpindleMaxTorqueExceeded.TabIndex = 82;
             this.chkSpindleMaxTorqueExceeded.Tag = "";
             this.chkSpindleMaxTorqueExceeded.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -557,7 +557,7 @@ namespace NSGenericSimUI
             // txtSpindleIndexAngleDeg
             // 
             this.txtSpindleIndexAngleDeg.ActualValue = null;
-            this.txtSpindleIndexAngleDeg.DataDirection = DataConnectionControls.DataDirectionType.Recv;
+            this.txtSpindleIndexAngleDeg.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtSpindleIndexAngleDeg.DataType = "double";
             this.txtSpindleIndexAngleDeg.ExtraToolTip = null;
             this.txtSpindleIndexAngleDeg.FormatString = "F1";
@@ -573,7 +573,7 @@ namespace NSGenericSimUI
             // txtMotorRpm
             // 
             this.txtMotorRpm.ActualValue = null;
-            this.txtMotorRpm.DataDirection = DataConnectionControls.DataDirectionType.Recv;
+            this.txtMotorRpm.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtMotorRpm.DataType = "double";
             this.txtMotorRpm.ExtraToolTip = null;
             this.txtMotorRpm.FormatString = "F1";
@@ -667,7 +667,7 @@ namespace NSGenericSimUI
             // txtQuillPositionMm
             // 
             this.txtQuillPositionMm.ActualValue = null;
-            this.txtQuillPositionMm.DataDirection = DataConnectionControls.DataDirectionType.Recv;
+            this.txtQuillPositionMm.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtQuillPositionMm.DataType = "double";
             this.txtQuillPositionMm.ExtraToolTip = null;
             this.txtQuillPositionMm.FormatString = "F4";

@@ -563,7 +563,7 @@ namespace NSGenericSimUI
             // EHWclickOnceCmd
             // 
             this.EHWclickOnceCmd.ActualValue = null;
-            this.EHWclickOnceCmd.DataDirection = DataConnectionControls.DataDirectionType.WriteOnly;
+            this.EHWclickOnceCmd.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.EHWclickOnceCmd.DataType = "int";
             this.EHWclickOnceCmd.Enabled = false;
             this.EHWclickOnceCmd.ExtraToolTip = null;
@@ -584,7 +584,7 @@ namespace NSGenericSimUI
             // EHWclickOnceCts
             // 
             this.EHWclickOnceCts.ActualValue = null;
-            this.EHWclickOnceCts.DataDirection = DataConnectionControls.DataDirectionType.WriteOnly;
+            this.EHWclickOnceCts.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.EHWclickOnceCts.DataType = "int";
             this.EHWclickOnceCts.ExtraToolTip = null;
             this.EHWclickOnceCts.FormatString = "D";
@@ -647,12 +647,12 @@ namespace NSGenericSimUI
             this.biCmdAir.LedParamName = null;
             this.biCmdAir.LedPosition = ButtonIndicator.CButtonIndicator.eLedPosition.Inside_Top_Left;
             this.biCmdAir.LedSize = new System.Drawing.SizeF(6F, 6F);
-            this.biCmdAir.LedState = LedCtrl.Leds.CLed.LedState.Off;
+            this.biCmdAir.LedState = LedCtrl.Leds.CLed.LedState.OFF;
             this.biCmdAir.LedVisible = true;
             this.biCmdAir.Location = new System.Drawing.Point(122, 280);
             this.biCmdAir.Margin = new System.Windows.Forms.Padding(6);
             this.biCmdAir.Name = "biCmdAir";
-            this.biCmdAir.NotifyAction = ButtonCtrl.Buttons.CButton.ButtonAction.Latch;
+            this.biCmdAir.NotifyAction = ButtonCtrl.Buttons.CButton.ButtonAction.TOGGLE;
             this.biCmdAir.Size = new System.Drawing.Size(66, 24);
             this.biCmdAir.TabIndex = 100018;
             this.biCmdAir.TextColor = System.Drawing.Color.White;
@@ -676,12 +676,12 @@ namespace NSGenericSimUI
             this.biCmdCts.LedParamName = null;
             this.biCmdCts.LedPosition = ButtonIndicator.CButtonIndicator.eLedPosition.Inside_Top_Left;
             this.biCmdCts.LedSize = new System.Drawing.SizeF(6F, 6F);
-            this.biCmdCts.LedState = LedCtrl.Leds.CLed.LedState.Off;
+            this.biCmdCts.LedState = LedCtrl.Leds.CLed.LedState.OFF;
             this.biCmdCts.LedVisible = true;
             this.biCmdCts.Location = new System.Drawing.Point(200, 280);
             this.biCmdCts.Margin = new System.Windows.Forms.Padding(6);
             this.biCmdCts.Name = "biCmdCts";
-            this.biCmdCts.NotifyAction = ButtonCtrl.Buttons.CButton.ButtonAction.Latch;
+            this.biCmdCts.NotifyAction = ButtonCtrl.Buttons.CButton.ButtonAction.TOGGLE;
             this.biCmdCts.Size = new System.Drawing.Size(66, 24);
             this.biCmdCts.TabIndex = 100017;
             this.biCmdCts.TextColor = System.Drawing.Color.White;
@@ -705,12 +705,12 @@ namespace NSGenericSimUI
             this.biCmdCoolant.LedParamName = null;
             this.biCmdCoolant.LedPosition = ButtonIndicator.CButtonIndicator.eLedPosition.Inside_Top_Left;
             this.biCmdCoolant.LedSize = new System.Drawing.SizeF(6F, 6F);
-            this.biCmdCoolant.LedState = LedCtrl.Leds.CLed.LedState.Off;
+            this.biCmdCoolant.LedState = LedCtrl.Leds.CLed.LedState.OFF;
             this.biCmdCoolant.LedVisible = true;
             this.biCmdCoolant.Location = new System.Drawing.Point(46, 280);
             this.biCmdCoolant.Margin = new System.Windows.Forms.Padding(6);
             this.biCmdCoolant.Name = "biCmdCoolant";
-            this.biCmdCoolant.NotifyAction = ButtonCtrl.Buttons.CButton.ButtonAction.Latch;
+            this.biCmdCoolant.NotifyAction = ButtonCtrl.Buttons.CButton.ButtonAction.TOGGLE;
             this.biCmdCoolant.Size = new System.Drawing.Size(66, 24);
             this.biCmdCoolant.TabIndex = 100016;
             this.biCmdCoolant.TextColor = System.Drawing.Color.White;
@@ -804,7 +804,7 @@ namespace NSGenericSimUI
             this.cmdFpEHWEnabled.LedParamName = null;
             this.cmdFpEHWEnabled.LedPosition = ButtonIndicator.CButtonIndicator.eLedPosition.Inside_Top_Left;
             this.cmdFpEHWEnabled.LedSize = new System.Drawing.SizeF(8F, 8F);
-            this.cmdFpEHWEnabled.LedState = LedCtrl.Leds.CLed.LedState.Off;
+            this.cmdFpEHWEnabled.LedState = LedCtrl.Leds.CLed.LedState.OFF;
             this.cmdFpEHWEnabled.LedVisible = true;
             this.cmdFpEHWEnabled.Location = new System.Drawing.Point(83, 58);
             this.cmdFpEHWEnabled.Margin = new System.Windows.Forms.Padding(4);
@@ -833,7 +833,7 @@ namespace NSGenericSimUI
             this.cmdFpSelectFast.LedParamName = null;
             this.cmdFpSelectFast.LedPosition = ButtonIndicator.CButtonIndicator.eLedPosition.Inside_Top_Left;
             this.cmdFpSelectFast.LedSize = new System.Drawing.SizeF(8F, 8F);
-            this.cmdFpSelectFast.LedState = LedCtrl.Leds.CLed.LedState.Off;
+            this.cmdFpSelectFast.LedState = LedCtrl.Leds.CLed.LedState.OFF;
             this.cmdFpSelectFast.LedVisible = true;
             this.cmdFpSelectFast.Location = new System.Drawing.Point(229, 140);
             this.cmdFpSelectFast.Margin = new System.Windows.Forms.Padding(4);

@@ -39,7 +39,7 @@ namespace NSGenericSimUI
 			this.chkNcReadySwOutput2.ParamName = "NCReady2SwOutput";
 			this.chkNcReadySwOutput2.ParamNameSimCntrl = "NCReady2SwOutputSimCtrl";
 			this.chkNcReadySwOutput2.Size = new Size(166, 25);
-			this.chkNcReadySwOutput2.SwitchSimFaultMode = SwitchSimFaultMode.NORMAL;
+			this.chkNcReadySwOutput2.SwitchSimFaultMode = SwitchSimFaultMode.ClearFault;
 			this.chkNcReadySwOutput2.TabIndex = 39;
 			this.chkNcReadySwOutput2.Text = "NC Ready 2 (SW Output)";
 			this.chkNcReadySwOutput2.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -55,7 +55,7 @@ namespace NSGenericSimUI
 			this.chkNcReadySwOutput1.ParamName = "NCReady1SwOutput";
 			this.chkNcReadySwOutput1.ParamNameSimCntrl = "NCReady1SwOutputSimCtrl";
 			this.chkNcReadySwOutput1.Size = new Size(166, 25);
-			this.chkNcReadySwOutput1.SwitchSimFaultMode = SwitchSimFaultMode.NORMAL;
+			this.chkNcReadySwOutput1.SwitchSimFaultMode = SwitchSimFaultMode.ClearFault;
 			this.chkNcReadySwOutput1.TabIndex = 37;
 			this.chkNcReadySwOutput1.Text = "NC Ready 1 (SW Output)";
 			this.chkNcReadySwOutput1.TextImageRelation = TextImageRelation.ImageBeforeText;
@@ -125,6 +125,7 @@ namespace NSGenericSimUI
 			this.btnMasterHandle.TabIndex = 34;
 			this.btnMasterHandle.Text = "Get Handle";
 			this.btnMasterHandle.UseVisualStyleBackColor = true;
+			this.btnMasterHandle.Click += new EventHandler(this.btnMasterHandle_Click);
 			this.tbMasterHandle.Location = new Point(111, 120);
 			this.tbMasterHandle.Name = "tbMasterHandle";
 			this.tbMasterHandle.ReadOnly = true;
@@ -163,7 +164,7 @@ namespace NSGenericSimUI
 			this.cmdSetOfflineMachineIdKey.UseVisualStyleBackColor = true;
 			this.cmdSetOfflineMachineIdKey.Click += new EventHandler(this.cmdSetOfflineMachineIdKey_Click);
 			this.txtMachineIDKey.ActualValue = null;
-			this.txtMachineIDKey.DataDirection = DataDirectionType.OUTPUT;
+			this.txtMachineIDKey.DataDirection = DataDirectionType.ServerToClient;
 			this.txtMachineIDKey.DataType = "int";
 			this.txtMachineIDKey.ExtraToolTip = null;
 			this.txtMachineIDKey.FormatString = null;

@@ -200,7 +200,7 @@ namespace NSGenericSimUI
             this.ledStatusGreen.ParamName = "StatusLightGreen";
             this.ledStatusGreen.Renderer = null;
             this.ledStatusGreen.Size = new System.Drawing.Size(16, 17);
-            this.ledStatusGreen.State = LedCtrl.Leds.CLed.LedState.Off;
+            this.ledStatusGreen.State = LedCtrl.Leds.CLed.LedState.OFF;
             this.ledStatusGreen.Style = LedCtrl.Leds.CLed.LedStyle.Square;
             this.ledStatusGreen.TabIndex = 47;
             this.toolTipTags.SetToolTip(this.ledStatusGreen, "Param: <bool> StatusLightGreen");
@@ -224,7 +224,7 @@ namespace NSGenericSimUI
             this.ledStatusYellow.ParamName = "StatusLightYellow";
             this.ledStatusYellow.Renderer = null;
             this.ledStatusYellow.Size = new System.Drawing.Size(16, 17);
-            this.ledStatusYellow.State = LedCtrl.Leds.CLed.LedState.Off;
+            this.ledStatusYellow.State = LedCtrl.Leds.CLed.LedState.OFF;
             this.ledStatusYellow.Style = LedCtrl.Leds.CLed.LedStyle.Square;
             this.ledStatusYellow.TabIndex = 46;
             this.toolTipTags.SetToolTip(this.ledStatusYellow, "Param: <bool> StatusLightYellow");
@@ -248,7 +248,7 @@ namespace NSGenericSimUI
             this.ledStatusRed.ParamName = "StatusLightRed";
             this.ledStatusRed.Renderer = null;
             this.ledStatusRed.Size = new System.Drawing.Size(16, 17);
-            this.ledStatusRed.State = LedCtrl.Leds.CLed.LedState.Off;
+            this.ledStatusRed.State = LedCtrl.Leds.CLed.LedState.OFF;
             this.ledStatusRed.Style = LedCtrl.Leds.CLed.LedStyle.Square;
             this.ledStatusRed.TabIndex = 45;
             this.toolTipTags.SetToolTip(this.ledStatusRed, "Param: <bool> StatusLightRed");
@@ -634,7 +634,7 @@ namespace NSGenericSimUI
             this.chkMaxSpeedFault4.ParamName = "SafetyMaxSpeedExceeded4";
             this.chkMaxSpeedFault4.ParamNameSimCntrl = "SafetyMaxSpeedExceeded4SimCtrl";
             this.chkMaxSpeedFault4.Size = new System.Drawing.Size(37, 26);
-            this.chkMaxSpeedFault4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkMaxSpeedFault4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkMaxSpeedFault4.TabIndex = 62;
             this.chkMaxSpeedFault4.Text = " ";
             this.chkMaxSpeedFault4.UseVisualStyleBackColor = false;
@@ -661,7 +661,7 @@ namespace NSGenericSimUI
             this.switchSimCntrlDC4.ParamName = "SafetySpeedNotZero4";
             this.switchSimCntrlDC4.ParamNameSimCntrl = "SafetySpeedNotZero4SimCtrl";
             this.switchSimCntrlDC4.Size = new System.Drawing.Size(37, 30);
-            this.switchSimCntrlDC4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.switchSimCntrlDC4.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.switchSimCntrlDC4.TabIndex = 60;
             this.switchSimCntrlDC4.Text = " ";
             this.switchSimCntrlDC4.UseVisualStyleBackColor = false;
@@ -710,7 +710,7 @@ namespace NSGenericSimUI
             this.chkSpeedMatchErrorZ.ParamName = "SafetySpeedMatchErrorZ";
             this.chkSpeedMatchErrorZ.ParamNameSimCntrl = "SafetySpeedMatchErrorZSimCtrl";
             this.chkSpeedMatchErrorZ.Size = new System.Drawing.Size(37, 26);
-            this.chkSpeedMatchErrorZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkSpeedMatchErrorZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkSpeedMatchErrorZ.TabIndex = 4;
             this.chkSpeedMatchErrorZ.UseVisualStyleBackColor = false;
             // 
@@ -726,7 +726,7 @@ namespace NSGenericSimUI
             this.chkSpeedMatchErrorY.ParamName = "SafetySpeedMatchErrorY";
             this.chkSpeedMatchErrorY.ParamNameSimCntrl = "SafetySpeedMatchErrorYSimCtrl";
             this.chkSpeedMatchErrorY.Size = new System.Drawing.Size(37, 26);
-            this.chkSpeedMatchErrorY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkSpeedMatchErrorY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkSpeedMatchErrorY.TabIndex = 5;
             this.chkSpeedMatchErrorY.UseVisualStyleBackColor = false;
             // 
@@ -742,7 +742,7 @@ namespace NSGenericSimUI
             this.chkSpeedMatchErrorX.ParamName = "SafetySpeedMatchErrorX";
             this.chkSpeedMatchErrorX.ParamNameSimCntrl = "SafetySpeedMatchErrorXSimCtrl";
             this.chkSpeedMatchErrorX.Size = new System.Drawing.Size(37, 26);
-            this.chkSpeedMatchErrorX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkSpeedMatchErrorX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkSpeedMatchErrorX.TabIndex = 6;
             this.chkSpeedMatchErrorX.UseVisualStyleBackColor = false;
             // 
@@ -776,7 +776,7 @@ namespace NSGenericSimUI
             this.chkMaxSpeedFaultC.ParamName = "SafetyMaxSpeedExceededC";
             this.chkMaxSpeedFaultC.ParamNameSimCntrl = "SafetyMaxSpeedExceededCSimCtrl";
             this.chkMaxSpeedFaultC.Size = new System.Drawing.Size(37, 26);
-            this.chkMaxSpeedFaultC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkMaxSpeedFaultC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkMaxSpeedFaultC.TabIndex = 58;
             this.chkMaxSpeedFaultC.Text = " ";
             this.chkMaxSpeedFaultC.UseVisualStyleBackColor = false;
@@ -803,7 +803,7 @@ namespace NSGenericSimUI
             this.switchSimCntrlDCC.ParamName = "SafetySpeedNotZeroC";
             this.switchSimCntrlDCC.ParamNameSimCntrl = "SafetySpeedNotZeroCSimCtrl";
             this.switchSimCntrlDCC.Size = new System.Drawing.Size(37, 30);
-            this.switchSimCntrlDCC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.switchSimCntrlDCC.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.switchSimCntrlDCC.TabIndex = 56;
             this.switchSimCntrlDCC.Text = " ";
             this.switchSimCntrlDCC.UseVisualStyleBackColor = false;
@@ -875,7 +875,7 @@ namespace NSGenericSimUI
             this.chkMaxSpeedFaultSpindle.ParamName = "SafetyMaxSpeedExceededS";
             this.chkMaxSpeedFaultSpindle.ParamNameSimCntrl = "SafetyMaxSpeedExceededSSimCtrl";
             this.chkMaxSpeedFaultSpindle.Size = new System.Drawing.Size(37, 26);
-            this.chkMaxSpeedFaultSpindle.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkMaxSpeedFaultSpindle.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkMaxSpeedFaultSpindle.TabIndex = 47;
             this.chkMaxSpeedFaultSpindle.Text = " ";
             this.chkMaxSpeedFaultSpindle.UseVisualStyleBackColor = false;
@@ -893,7 +893,7 @@ namespace NSGenericSimUI
             this.chkMaxSpeedFaultZ.ParamName = "SafetyMaxSpeedExceededZ";
             this.chkMaxSpeedFaultZ.ParamNameSimCntrl = "SafetyMaxSpeedExceededZSimCtrl";
             this.chkMaxSpeedFaultZ.Size = new System.Drawing.Size(37, 26);
-            this.chkMaxSpeedFaultZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkMaxSpeedFaultZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkMaxSpeedFaultZ.TabIndex = 46;
             this.chkMaxSpeedFaultZ.Text = " ";
             this.chkMaxSpeedFaultZ.UseVisualStyleBackColor = false;
@@ -911,7 +911,7 @@ namespace NSGenericSimUI
             this.chkMaxSpeedFaultY.ParamName = "SafetyMaxSpeedExceededY";
             this.chkMaxSpeedFaultY.ParamNameSimCntrl = "SafetyMaxSpeedExceededYSimCtrl";
             this.chkMaxSpeedFaultY.Size = new System.Drawing.Size(37, 26);
-            this.chkMaxSpeedFaultY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkMaxSpeedFaultY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkMaxSpeedFaultY.TabIndex = 45;
             this.chkMaxSpeedFaultY.Text = " ";
             this.chkMaxSpeedFaultY.UseVisualStyleBackColor = false;
@@ -929,7 +929,7 @@ namespace NSGenericSimUI
             this.chkMaxSpeedFaultX.ParamName = "SafetyMaxSpeedExceededX";
             this.chkMaxSpeedFaultX.ParamNameSimCntrl = "SafetyMaxSpeedExceededXSimCtrl";
             this.chkMaxSpeedFaultX.Size = new System.Drawing.Size(37, 26);
-            this.chkMaxSpeedFaultX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkMaxSpeedFaultX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkMaxSpeedFaultX.TabIndex = 49;
             this.chkMaxSpeedFaultX.Text = " ";
             this.chkMaxSpeedFaultX.UseVisualStyleBackColor = false;
@@ -947,7 +947,7 @@ namespace NSGenericSimUI
             this.chkSafetyMaxSpeedEnable.ParamName = "SafetyMaxSpeedEnable";
             this.chkSafetyMaxSpeedEnable.ParamNameSimCntrl = "SafetyMaxSpeedEnableSimCtrl";
             this.chkSafetyMaxSpeedEnable.Size = new System.Drawing.Size(37, 26);
-            this.chkSafetyMaxSpeedEnable.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkSafetyMaxSpeedEnable.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkSafetyMaxSpeedEnable.TabIndex = 48;
             this.chkSafetyMaxSpeedEnable.Text = " ";
             this.chkSafetyMaxSpeedEnable.UseVisualStyleBackColor = false;
@@ -1037,7 +1037,7 @@ namespace NSGenericSimUI
             this.chkNoMotionFaultSpindle.ParamName = "SafetySpeedNotZeroS";
             this.chkNoMotionFaultSpindle.ParamNameSimCntrl = "SafetySpeedNotZeroSSimCtrl";
             this.chkNoMotionFaultSpindle.Size = new System.Drawing.Size(37, 30);
-            this.chkNoMotionFaultSpindle.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkNoMotionFaultSpindle.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkNoMotionFaultSpindle.TabIndex = 31;
             this.chkNoMotionFaultSpindle.Text = " ";
             this.chkNoMotionFaultSpindle.UseVisualStyleBackColor = false;
@@ -1055,7 +1055,7 @@ namespace NSGenericSimUI
             this.chkNoMotionFaultZ.ParamName = "SafetySpeedNotZeroZ";
             this.chkNoMotionFaultZ.ParamNameSimCntrl = "SafetySpeedNotZeroZSimCtrl";
             this.chkNoMotionFaultZ.Size = new System.Drawing.Size(37, 30);
-            this.chkNoMotionFaultZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkNoMotionFaultZ.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkNoMotionFaultZ.TabIndex = 32;
             this.chkNoMotionFaultZ.Text = " ";
             this.chkNoMotionFaultZ.UseVisualStyleBackColor = false;
@@ -1073,7 +1073,7 @@ namespace NSGenericSimUI
             this.chkNoMotionFaultY.ParamName = "SafetySpeedNotZeroY";
             this.chkNoMotionFaultY.ParamNameSimCntrl = "SafetySpeedNotZeroYSimCtrl";
             this.chkNoMotionFaultY.Size = new System.Drawing.Size(37, 30);
-            this.chkNoMotionFaultY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkNoMotionFaultY.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkNoMotionFaultY.TabIndex = 29;
             this.chkNoMotionFaultY.Text = " ";
             this.chkNoMotionFaultY.UseVisualStyleBackColor = false;
@@ -1091,7 +1091,7 @@ namespace NSGenericSimUI
             this.chkNoMotionFaultX.ParamName = "SafetySpeedNotZeroX";
             this.chkNoMotionFaultX.ParamNameSimCntrl = "SafetySpeedNotZeroXSimCtrl";
             this.chkNoMotionFaultX.Size = new System.Drawing.Size(37, 30);
-            this.chkNoMotionFaultX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkNoMotionFaultX.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkNoMotionFaultX.TabIndex = 30;
             this.chkNoMotionFaultX.Text = " ";
             this.chkNoMotionFaultX.UseVisualStyleBackColor = false;
@@ -1109,7 +1109,7 @@ namespace NSGenericSimUI
             this.chkSafetyNoMotionEnable.ParamName = "SafetyNoMotionEnable";
             this.chkSafetyNoMotionEnable.ParamNameSimCntrl = "SafetyNoMotionEnableSimCtrl";
             this.chkSafetyNoMotionEnable.Size = new System.Drawing.Size(37, 30);
-            this.chkSafetyNoMotionEnable.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkSafetyNoMotionEnable.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkSafetyNoMotionEnable.TabIndex = 35;
             this.chkSafetyNoMotionEnable.Text = " ";
             this.chkSafetyNoMotionEnable.UseVisualStyleBackColor = false;
@@ -1192,7 +1192,7 @@ namespace NSGenericSimUI
             // 
             this.txtPPZDepth.AcceptsReturn = true;
             this.txtPPZDepth.ActualValue = null;
-            this.txtPPZDepth.DataDirection = DataConnectionControls.DataDirectionType.ReadOnly;
+            this.txtPPZDepth.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtPPZDepth.DataType = "double";
             this.txtPPZDepth.ExtraToolTip = null;
             this.txtPPZDepth.FormatString = "F4";
@@ -1233,7 +1233,7 @@ namespace NSGenericSimUI
             this.chkError.ParamName = "PPProbeError";
             this.chkError.ParamNameSimCntrl = "PPProbeErrorSimCtrl";
             this.chkError.Size = new System.Drawing.Size(84, 21);
-            this.chkError.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkError.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkError.TabIndex = 70;
             this.chkError.Tag = "Probe Error";
             this.chkError.Text = "Error";
@@ -1281,7 +1281,7 @@ namespace NSGenericSimUI
             this.chkPPProbeTrigger.ParamName = "PPProbeTrigger";
             this.chkPPProbeTrigger.ParamNameSimCntrl = "PPProbeTriggerSimCtrl";
             this.chkPPProbeTrigger.Size = new System.Drawing.Size(122, 21);
-            this.chkPPProbeTrigger.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ShowFaultWhenForcedLow;
+            this.chkPPProbeTrigger.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ForceLow;
             this.chkPPProbeTrigger.TabIndex = 67;
             this.chkPPProbeTrigger.Tag = "Probe Trigger Status";
             this.chkPPProbeTrigger.Text = "Probe Trigger";
@@ -1366,7 +1366,7 @@ namespace NSGenericSimUI
             // 
             this.txtPPSignalDelay.AcceptsReturn = true;
             this.txtPPSignalDelay.ActualValue = null;
-            this.txtPPSignalDelay.DataDirection = DataConnectionControls.DataDirectionType.ReadOnly;
+            this.txtPPSignalDelay.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtPPSignalDelay.DataType = "double";
             this.txtPPSignalDelay.ExtraToolTip = null;
             this.txtPPSignalDelay.FormatString = "F1";
@@ -1398,7 +1398,7 @@ namespace NSGenericSimUI
             // 
             this.txtPPTipDiameter.AcceptsReturn = true;
             this.txtPPTipDiameter.ActualValue = null;
-            this.txtPPTipDiameter.DataDirection = DataConnectionControls.DataDirectionType.ReadOnly;
+            this.txtPPTipDiameter.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtPPTipDiameter.DataType = "double";
             this.txtPPTipDiameter.ExtraToolTip = null;
             this.txtPPTipDiameter.FormatString = "F4";
@@ -1430,7 +1430,7 @@ namespace NSGenericSimUI
             // 
             this.txtPPYDim.AcceptsReturn = true;
             this.txtPPYDim.ActualValue = null;
-            this.txtPPYDim.DataDirection = DataConnectionControls.DataDirectionType.ReadOnly;
+            this.txtPPYDim.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtPPYDim.DataType = "double";
             this.txtPPYDim.ExtraToolTip = null;
             this.txtPPYDim.FormatString = "F4";
@@ -1462,7 +1462,7 @@ namespace NSGenericSimUI
             // 
             this.txtPPStylusLength.AcceptsReturn = true;
             this.txtPPStylusLength.ActualValue = null;
-            this.txtPPStylusLength.DataDirection = DataConnectionControls.DataDirectionType.ReadOnly;
+            this.txtPPStylusLength.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtPPStylusLength.DataType = "double";
             this.txtPPStylusLength.ExtraToolTip = null;
             this.txtPPStylusLength.FormatString = "F4";
@@ -1485,7 +1485,7 @@ namespace NSGenericSimUI
             // 
             this.optPPYCenter.AcceptsReturn = true;
             this.optPPYCenter.ActualValue = null;
-            this.optPPYCenter.DataDirection = DataConnectionControls.DataDirectionType.ReadOnly;
+            this.optPPYCenter.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.optPPYCenter.DataType = "double";
             this.optPPYCenter.ExtraToolTip = null;
             this.optPPYCenter.FormatString = "F4";
@@ -1507,7 +1507,7 @@ namespace NSGenericSimUI
             // 
             this.txtPPZDim.AcceptsReturn = true;
             this.txtPPZDim.ActualValue = null;
-            this.txtPPZDim.DataDirection = DataConnectionControls.DataDirectionType.ReadOnly;
+            this.txtPPZDim.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtPPZDim.DataType = "double";
             this.txtPPZDim.ExtraToolTip = null;
             this.txtPPZDim.FormatString = "F4";
@@ -1529,7 +1529,7 @@ namespace NSGenericSimUI
             // 
             this.txtPPXDim.AcceptsReturn = true;
             this.txtPPXDim.ActualValue = null;
-            this.txtPPXDim.DataDirection = DataConnectionControls.DataDirectionType.ReadOnly;
+            this.txtPPXDim.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtPPXDim.DataType = "double";
             this.txtPPXDim.ExtraToolTip = null;
             this.txtPPXDim.FormatString = "F4";
@@ -1591,7 +1591,7 @@ namespace NSGenericSimUI
             // 
             this.txtPPXCenter.AcceptsReturn = true;
             this.txtPPXCenter.ActualValue = null;
-            this.txtPPXCenter.DataDirection = DataConnectionControls.DataDirectionType.ReadOnly;
+            this.txtPPXCenter.DataDirection = DataConnectionControls.DataDirectionType.ClientToServer;
             this.txtPPXCenter.DataType = "double";
             this.txtPPXCenter.ExtraToolTip = null;
             this.txtPPXCenter.FormatString = "F4";

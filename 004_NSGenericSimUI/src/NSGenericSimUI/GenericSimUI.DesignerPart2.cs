@@ -15,7 +15,7 @@ namespace NSGenericSimUI {
             this.cgrbLatheTurret.Dock = System.Windows.Forms.DockStyle.Top;
             this.cgrbLatheTurret.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbLatheTurret.IconClosed")));
             this.cgrbLatheTurret.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbLatheTurret.IconOpen")));
-            this.cgrbLatheTurret.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.CLOSED;
+            this.cgrbLatheTurret.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed;
             this.cgrbLatheTurret.Location = new System.Drawing.Point(0, 757);
             this.cgrbLatheTurret.Name = "cgrbLatheTurret";
             this.cgrbLatheTurret.OpenHeight = 249;
@@ -40,7 +40,7 @@ namespace NSGenericSimUI {
             // txtHydTurClampPos
             //
             this.txtHydTurClampPos.ActualValue = null;
-            this.txtHydTurClampPos.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            this.txtHydTurClampPos.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtHydTurClampPos.DataType = "double";
             this.txtHydTurClampPos.ExtraToolTip = null;
             this.txtHydTurClampPos.FormatString = "F2";
@@ -67,7 +67,7 @@ namespace NSGenericSimUI {
             this.switchSimCntrlDC3.ParamName = "HydTurretClampedSw";
             this.switchSimCntrlDC3.ParamNameSimCntrl = "HydTurretClampedSwSimCtrl";
             this.switchSimCntrlDC3.Size = new System.Drawing.Size(115, 21);
-            this.switchSimCntrlDC3.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.switchSimCntrlDC3.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.switchSimCntrlDC3.TabIndex = 67;
             this.switchSimCntrlDC3.Tag = "";
             this.switchSimCntrlDC3.Text = "Clamped Sw";
@@ -87,7 +87,7 @@ namespace NSGenericSimUI {
             this.switchSimCntrlDC1.ParamName = "HydTurretPressOk";
             this.switchSimCntrlDC1.ParamNameSimCntrl = "HydTurretPressOkSimCtrl";
             this.switchSimCntrlDC1.Size = new System.Drawing.Size(142, 21);
-            this.switchSimCntrlDC1.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.switchSimCntrlDC1.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.switchSimCntrlDC1.TabIndex = 66;
             this.switchSimCntrlDC1.Tag = "";
             this.switchSimCntrlDC1.Text = "Hyd Turret Press Ok";
@@ -194,7 +194,7 @@ namespace NSGenericSimUI {
             // txtTurretPosition
             //
             this.txtTurretPosition.ActualValue = null;
-            this.txtTurretPosition.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            this.txtTurretPosition.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtTurretPosition.DataType = "double";
             this.txtTurretPosition.ExtraToolTip = null;
             this.txtTurretPosition.FormatString = "F2";
@@ -221,7 +221,7 @@ namespace NSGenericSimUI {
             // textBoxDC2
             //
             this.textBoxDC2.ActualValue = null;
-            this.textBoxDC2.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            this.textBoxDC2.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.textBoxDC2.DataType = "int";
             this.textBoxDC2.ExtraToolTip = null;
             this.textBoxDC2.FormatString = "";
@@ -239,7 +239,7 @@ namespace NSGenericSimUI {
             // txtToolIndex2
             //
             this.txtToolIndex2.ActualValue = null;
-            this.txtToolIndex2.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            this.txtToolIndex2.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtToolIndex2.DataType = "int";
             this.txtToolIndex2.ExtraToolTip = null;
             this.txtToolIndex2.FormatString = "";
@@ -278,7 +278,7 @@ namespace NSGenericSimUI {
             this.chkInPositionSw.ParamName = "Turret4InPositionSw";
             this.chkInPositionSw.ParamNameSimCntrl = "Turret4InPositionSwSimCtrl";
             this.chkInPositionSw.Size = new System.Drawing.Size(92, 21);
-            this.chkInPositionSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkInPositionSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkInPositionSw.TabIndex = 20;
             this.chkInPositionSw.Tag = "";
             this.chkInPositionSw.Text = "In Position";
@@ -298,7 +298,7 @@ namespace NSGenericSimUI {
             this.chkCouplingClosedSw.ParamName = "Turret4CouplingClosedSw";
             this.chkCouplingClosedSw.ParamNameSimCntrl = "Turret4CouplingClosedSwSimCtrl";
             this.chkCouplingClosedSw.Size = new System.Drawing.Size(115, 21);
-            this.chkCouplingClosedSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkCouplingClosedSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkCouplingClosedSw.TabIndex = 19;
             this.chkCouplingClosedSw.Tag = "";
             this.chkCouplingClosedSw.Text = "Coupler Closed";
@@ -367,7 +367,7 @@ namespace NSGenericSimUI {
             // txtToolIndex
             //
             this.txtToolIndex.ActualValue = null;
-            this.txtToolIndex.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            this.txtToolIndex.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtToolIndex.DataType = "int";
             this.txtToolIndex.ExtraToolTip = null;
             this.txtToolIndex.FormatString = "";
@@ -385,7 +385,7 @@ namespace NSGenericSimUI {
             // txtCylinderPosInches
             //
             this.txtCylinderPosInches.ActualValue = null;
-            this.txtCylinderPosInches.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            this.txtCylinderPosInches.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtCylinderPosInches.DataType = "double";
             this.txtCylinderPosInches.ExtraToolTip = null;
             this.txtCylinderPosInches.FormatString = "F2";
@@ -412,7 +412,7 @@ namespace NSGenericSimUI {
             this.cgrbAtc.Dock = System.Windows.Forms.DockStyle.Top;
             this.cgrbAtc.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbAtc.IconClosed")));
             this.cgrbAtc.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbAtc.IconOpen")));
-            this.cgrbAtc.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.CLOSED;
+            this.cgrbAtc.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed;
             this.cgrbAtc.Location = new System.Drawing.Point(0, 742);
             this.cgrbAtc.Name = "cgrbAtc";
             this.cgrbAtc.OpenHeight = 105;
@@ -488,7 +488,7 @@ namespace NSGenericSimUI {
             this.chkAtcBackLimitSw.ParamName = "AtcBackLimitSw";
             this.chkAtcBackLimitSw.ParamNameSimCntrl = "AtcBackLimitSwSwSimCtrl";
             this.chkAtcBackLimitSw.Size = new System.Drawing.Size(111, 37);
-            this.chkAtcBackLimitSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkAtcBackLimitSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkAtcBackLimitSw.TabIndex = 19;
             this.chkAtcBackLimitSw.Tag = "";
             this.chkAtcBackLimitSw.Text = "BackLimit Sw";
@@ -498,7 +498,7 @@ namespace NSGenericSimUI {
             // txtAtcPositionInches
             //
             this.txtAtcPositionInches.ActualValue = null;
-            this.txtAtcPositionInches.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            this.txtAtcPositionInches.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.txtAtcPositionInches.DataType = "double";
             this.txtAtcPositionInches.ExtraToolTip = null;
             this.txtAtcPositionInches.FormatString = "F2";
@@ -525,7 +525,7 @@ namespace NSGenericSimUI {
             this.chkAtcFrontLimitSw.ParamName = "AtcFrontLimitSw";
             this.chkAtcFrontLimitSw.ParamNameSimCntrl = "AtcFrontLimitSwSimCtrl";
             this.chkAtcFrontLimitSw.Size = new System.Drawing.Size(111, 39);
-            this.chkAtcFrontLimitSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkAtcFrontLimitSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkAtcFrontLimitSw.TabIndex = 20;
             this.chkAtcFrontLimitSw.Tag = "";
             this.chkAtcFrontLimitSw.Text = "Front Limit Sw";
@@ -545,7 +545,7 @@ namespace NSGenericSimUI {
             this.cgrbToolClamp.Dock = System.Windows.Forms.DockStyle.Top;
             this.cgrbToolClamp.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbToolClamp.IconClosed")));
             this.cgrbToolClamp.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbToolClamp.IconOpen")));
-            this.cgrbToolClamp.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.CLOSED;
+            this.cgrbToolClamp.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed;
             this.cgrbToolClamp.Location = new System.Drawing.Point(0, 727);
             this.cgrbToolClamp.Name = "cgrbToolClamp";
             this.cgrbToolClamp.OpenHeight = 135;
@@ -569,7 +569,7 @@ namespace NSGenericSimUI {
             this.chkToolInCarouselSensor.ParamName = "ToolInCarouselSensor";
             this.chkToolInCarouselSensor.ParamNameSimCntrl = "ToolInCarouselSensorSimCtrl";
             this.chkToolInCarouselSensor.Size = new System.Drawing.Size(98, 38);
-            this.chkToolInCarouselSensor.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkToolInCarouselSensor.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkToolInCarouselSensor.TabIndex = 19;
             this.chkToolInCarouselSensor.Text = "Tool In Carousel";
             this.chkToolInCarouselSensor.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -588,7 +588,7 @@ namespace NSGenericSimUI {
             this.chkToolInSpindleSensor.ParamName = "ToolInSpindleSensor";
             this.chkToolInSpindleSensor.ParamNameSimCntrl = "ToolInSpindleSensorSimCtrl";
             this.chkToolInSpindleSensor.Size = new System.Drawing.Size(98, 38);
-            this.chkToolInSpindleSensor.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkToolInSpindleSensor.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkToolInSpindleSensor.TabIndex = 18;
             this.chkToolInSpindleSensor.Text = "Tool In Spindle";
             this.chkToolInSpindleSensor.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -640,7 +640,7 @@ namespace NSGenericSimUI {
             this.chkToolClampLimitSw.ParamName = "ToolClampLimitSw";
             this.chkToolClampLimitSw.ParamNameSimCntrl = "ToolClampLimitSwSimCtrl";
             this.chkToolClampLimitSw.Size = new System.Drawing.Size(98, 22);
-            this.chkToolClampLimitSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkToolClampLimitSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkToolClampLimitSw.TabIndex = 13;
             this.chkToolClampLimitSw.Text = "Clamped";
             this.chkToolClampLimitSw.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -649,7 +649,7 @@ namespace NSGenericSimUI {
             // textBox5
             //
             this.textBox5.ActualValue = null;
-            this.textBox5.DataDirection = DataConnectionControls.DataDirectionType.Read;
+            this.textBox5.DataDirection = DataConnectionControls.DataDirectionType.ServerToClient;
             this.textBox5.DataType = "double";
             this.textBox5.ExtraToolTip = null;
             this.textBox5.FormatString = "F2";
@@ -675,7 +675,7 @@ namespace NSGenericSimUI {
             this.chkToolUnclampLimitSw.ParamName = "ToolUnclampLimitSw";
             this.chkToolUnclampLimitSw.ParamNameSimCntrl = "ToolUnclampLimitSwSimCtrl";
             this.chkToolUnclampLimitSw.Size = new System.Drawing.Size(98, 38);
-            this.chkToolUnclampLimitSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkToolUnclampLimitSw.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkToolUnclampLimitSw.TabIndex = 14;
             this.chkToolUnclampLimitSw.Text = "Released";
             this.chkToolUnclampLimitSw.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -690,7 +690,7 @@ namespace NSGenericSimUI {
             this.cgrbLubePump.Dock = System.Windows.Forms.DockStyle.Top;
             this.cgrbLubePump.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbLubePump.IconClosed")));
             this.cgrbLubePump.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbLubePump.IconOpen")));
-            this.cgrbLubePump.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.CLOSED;
+            this.cgrbLubePump.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed;
             this.cgrbLubePump.Location = new System.Drawing.Point(0, 712);
             this.cgrbLubePump.Name = "cgrbLubePump";
             this.cgrbLubePump.OpenHeight = 114;
@@ -716,7 +716,7 @@ namespace NSGenericSimUI {
             this.chkLubePressOk.ParamName = "LubePumpPressOk";
             this.chkLubePressOk.ParamNameSimCntrl = "LubePumpPressOkSimCtrl";
             this.chkLubePressOk.Size = new System.Drawing.Size(135, 35);
-            this.chkLubePressOk.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkLubePressOk.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkLubePressOk.TabIndex = 18;
             this.chkLubePressOk.Text = "Pump Pressure Ok";
             this.chkLubePressOk.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -737,7 +737,7 @@ namespace NSGenericSimUI {
             this.chkLubePumpLevelOk.ParamName = "LubePumpLevelOk";
             this.chkLubePumpLevelOk.ParamNameSimCntrl = "LubePumpLevelOkSimCtrl";
             this.chkLubePumpLevelOk.Size = new System.Drawing.Size(134, 35);
-            this.chkLubePumpLevelOk.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkLubePumpLevelOk.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkLubePumpLevelOk.TabIndex = 17;
             this.chkLubePumpLevelOk.Text = "Pump Level Ok";
             this.chkLubePumpLevelOk.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -777,7 +777,7 @@ namespace NSGenericSimUI {
             this.chkLubePumpLvlOkAndPressLow.ParamName = "LubeLevelOkAndPumpPressLow";
             this.chkLubePumpLvlOkAndPressLow.ParamNameSimCntrl = "LubeLevelOkAndPumpPressLowSimCtrl";
             this.chkLubePumpLvlOkAndPressLow.Size = new System.Drawing.Size(142, 43);
-            this.chkLubePumpLvlOkAndPressLow.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkLubePumpLvlOkAndPressLow.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkLubePumpLvlOkAndPressLow.TabIndex = 13;
             this.chkLubePumpLvlOkAndPressLow.Text = "Combined Level Ok \r\nAnd Pressure Low";
             this.chkLubePumpLvlOkAndPressLow.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
@@ -797,7 +797,7 @@ namespace NSGenericSimUI {
             this.cgrbAccessory.Dock = System.Windows.Forms.DockStyle.Top;
             this.cgrbAccessory.IconClosed = ((System.Drawing.Icon)(resources.GetObject("cgrbAccessory.IconClosed")));
             this.cgrbAccessory.IconOpen = ((System.Drawing.Icon)(resources.GetObject("cgrbAccessory.IconOpen")));
-            this.cgrbAccessory.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.CLOSED;
+            this.cgrbAccessory.InitialState = CollapsibleGroupBoxControl.CollapsibleGroupBox.OpenClosedState.Closed;
             this.cgrbAccessory.Location = new System.Drawing.Point(0, 697);
             this.cgrbAccessory.Name = "cgrbAccessory";
             this.cgrbAccessory.OpenHeight = 295;
@@ -846,7 +846,7 @@ namespace NSGenericSimUI {
             this.chkCtsPumpPressureOk.ParamName = "CtsPumpPressureOk";
             this.chkCtsPumpPressureOk.ParamNameSimCntrl = "CtsPumpPressureOkSimCtrl";
             this.chkCtsPumpPressureOk.Size = new System.Drawing.Size(157, 30);
-            this.chkCtsPumpPressureOk.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.NoFault;
+            this.chkCtsPumpPressureOk.SwitchSimFaultMode = DataConnectionControls.SwitchSimFaultMode.ClearFault;
             this.chkCtsPumpPressureOk.TabIndex = 85;
             this.chkCtsPumpPressureOk.Tag = "";
         }

@@ -2,15 +2,13 @@ using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using NSofCS;
-using NSDataClient;
-using NSBindingProperties;
-using NSNamedParameters;
-using NSButtonIndicator;
-using NSDataConnectionControls;
-using NSJogStick;
-using NSToggleSwitch;
-using NSCollapsibleGroupBox;
+using DataClient;
+using BindingProperties;
+using NamedParametersManager;
+using ButtonIndicator;
+using DataConnectionControls;
+using JogStick;
+using CollapsibleGroupBoxControl;
 
 namespace NSGenericSimUI
 {

@@ -373,12 +373,13 @@ namespace NSGenericSimUI
         }
 
         /// <summary>
-        /// The check uses the MachineID field rather than the machineID parameter; both hold the
-        /// same value at the only shown call. Id 146 is listed twice with no effect, since the
-        /// results are combined with OR.
+        /// The check reads the MachineID field, which takes the machineID parameter first, so a
+        /// key set from the offline machine ID box applies at once. Id 146 is listed twice with no
+        /// effect, since the results are combined with OR.
         /// </summary>
         void SetIsMachiningCenter(int machineID)
         {
+            MachineID = machineID;
             IsMachiningCenter = false;
             IsMachiningCenter |= ((MachineID == 114) ||
                                   (MachineID == 115) ||

@@ -306,10 +306,11 @@ namespace NSGenericSimUI
 
         private void chkUse4PosTurret_CheckedChanged(object sender, EventArgs e)
         {            
-            // At most one tool changer checkbox stays checked. Setting Checked to false on a box
-            // that is already unchecked raises no event, so the cascade through the other handlers
-            // stops after one level. The change is then forwarded to chkCheckBoxDC_CheckedChanged
-            // as usual.
+            // At most one tool changer checkbox stays checked. Only a box that becomes checked
+            // clears the others; a box that is cleared that way only sends its change, so it
+            // cannot clear the box just checked. The change is then forwarded to
+            // chkCheckBoxDC_CheckedChanged as usual.
+            if (!chkUse4PosTurret.Checked) { chkCheckBoxDC_CheckedChanged(sender, e); return; }
             chkUse8PosTurret.Checked = false;
             chkUseCarousel.Checked = false;
             chkUse8PosHydTurret.Checked = false;
@@ -319,6 +320,7 @@ namespace NSGenericSimUI
 
         private void chkUse8PosTurret_CheckedChanged(object sender, EventArgs e)
         {
+            if (!chkUse8PosTurret.Checked) { chkCheckBoxDC_CheckedChanged(sender, e); return; }
             chkUse4PosTurret.Checked = false;
             chkUseCarousel.Checked = false;
             chkUse8PosHydTurret.Checked = false;
@@ -327,6 +329,7 @@ namespace NSGenericSimUI
 
         private void chkUse8PosHydTurret_CheckedChanged(object sender, EventArgs e)
         {
+            if (!chkUse8PosHydTurret.Checked) { chkCheckBoxDC_CheckedChanged(sender, e); return; }
             chkUse8PosTurret.Checked = false;
             chkUse4PosTurret.Checked = false;
             chkUseCarousel.Checked = false;
@@ -335,6 +338,7 @@ namespace NSGenericSimUI
 
         private void chkUseCarousel_CheckedChanged(object sender, EventArgs e)
         {
+            if (!chkUseCarousel.Checked) { chkCheckBoxDC_CheckedChanged(sender, e); return; }
             chkUse4PosTurret.Checked = false;
             chkUse8PosTurret.Checked = false;
             chkUse8PosHydTurret.Checked = false;

@@ -6,12 +6,22 @@
 #   AddFontMemResourceEx). It stays out of the programs' own .exe.config, which .NET on Windows
 #   would reject.
 # - Mono's registry: HKCU\SOFTWARE\SWI\PT10 IsOffline = 1 (a DWORD; no machine is attached here).
+# - ~/.mono/libgdiplusfonts.so, built from gdiplusfonts.c, and a dllmap that sends gdiplus to it:
+#   libgdiplus with Pango cannot measure a font added to a private collection, which the Sim UI's
+#   embedded font is.
 set -euo pipefail
 config=~/.mono/config
 mkdir -p ~/.mono
 [ -f "$config" ] || printf '<configuration>\n</configuration>\n' > "$config"
 for dll in gdi32 gdi32.dll; do
   map="<dllmap dll=\"$dll\" target=\"libgdi32.so\" os=\"!windows\"/>"
+  grep -qF "$map" "$config" || sed -i "s|</configuration>|\t$map\n</configuration>|" "$config"
+done
+fonts=~/.mono/libgdiplusfonts.so
+source="$(dirname "$0")/gdiplusfonts.c"
+[ "$fonts" -nt "$source" ] || gcc -shared -fPIC -Wall -o "$fonts" "$source" -Wl,--no-as-needed -l:libgdiplus.so.0 -ldl
+for dll in gdiplus gdiplus.dll; do
+  map="<dllmap dll=\"$dll\" target=\"$fonts\" os=\"!windows\"/>"
   grep -qF "$map" "$config" || sed -i "s|</configuration>|\t$map\n</configuration>|" "$config"
 done
 values=~/.mono/registry/CurrentUser/software/swi/pt10/values.xml

@@ -15,17 +15,18 @@ public class DataClientTests
     static readonly IPAddress serverAddress = IPAddress.Parse("127.0.0.2");
 
     /// <summary>The server stand-in (stubs/DataServer.cs) as a process: what it prints, and stdin.</summary>
-    sealed class Server : IDisposable
+    internal sealed class Server : IDisposable
     {
         public readonly Process Process;
         public readonly BlockingCollection<string> Lines = new BlockingCollection<string>();
         public readonly int Port;
 
-        public Server()
+        /// <summary>Listens on port, or on a free one when port is 0.</summary>
+        public Server(int port = 0)
         {
-            using (UdpClient probe = new UdpClient(new IPEndPoint(serverAddress, 0)))
+            using (UdpClient probe = new UdpClient(new IPEndPoint(serverAddress, port)))
                 Port = ((IPEndPoint)probe.Client.LocalEndPoint).Port;
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DataServer.exe");
+            string exe = Path.Combine(Path.GetDirectoryName(typeof(Server).Assembly.Location), "DataServer.exe");
             Process = new Process { StartInfo = new ProcessStartInfo("mono", exe + " " + serverAddress + " " + Port)
                 { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true } };
             Process.OutputDataReceived += (sender, e) => { if (e.Data != null) Lines.Add(e.Data); };
@@ -45,7 +46,7 @@ public class DataClientTests
     }
 
     /// <summary>Takes items until the expected one; throws OperationCanceledException after 10 s.</summary>
-    static void Expect<T>(BlockingCollection<T> items, T expected)
+    internal static void Expect<T>(BlockingCollection<T> items, T expected)
     {
         using (CancellationTokenSource tenSeconds = new CancellationTokenSource(10000))
             while (!items.Take(tenSeconds.Token).Equals(expected)) { }

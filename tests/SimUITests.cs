@@ -26,6 +26,7 @@ public class SimUITests : IDisposable
     readonly object[] savedSettings = SettingNames.Select(name => Settings[name]).ToArray();
     readonly object savedMachineId = MachineId;
     GenericSimUI form;
+    DataClientTests.Server server;
 
     public SimUITests()
     {
@@ -48,6 +49,7 @@ public class SimUITests : IDisposable
     {
         form.Close();
         form.Dispose();
+        server?.Dispose();
         for (int i = 0; i < SettingNames.Length; i++)
             Settings[SettingNames[i]] = savedSettings[i];
         Settings.Save();
@@ -130,6 +132,39 @@ public class SimUITests : IDisposable
     static void Click(Control control)
     {
         Ui.Raise(control, "OnClick", EventArgs.Empty);
+    }
+
+    static void WaitFor(Func<bool> done)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!done() && watch.ElapsedMilliseconds < 10000)
+        {
+            Application.DoEvents();
+            Thread.Sleep(10);
+        }
+        Assert.True(done());
+    }
+
+    /// <summary>Connects the window to the server stand-in on the machine control's port.</summary>
+    void Connect()
+    {
+        server = server ?? new DataClientTests.Server(38003);
+        Find<TextBox>("txtIpAddress").Text = "127.0.0.2";
+        Click(Find<Button>("cmdConnectToSlave"));
+        WaitFor(() => Find<Button>("cmdConnectToSlave").Text == "Disconnect");
+    }
+
+    /// <summary>Waits for the stand-in to print that the window sent NAME = VALUE.</summary>
+    void Sent(string line)
+    {
+        DataClientTests.Expect(server.Lines, line);
+    }
+
+    /// <summary>Sends a value from the stand-in and waits until the window shows it.</summary>
+    void Show(string set, Func<bool> shown)
+    {
+        server.Process.StandardInput.WriteLine(set);
+        WaitFor(shown);
     }
 
     [Fact]
@@ -323,5 +358,105 @@ public class SimUITests : IDisposable
         string shown = ClosingMessageBox(() => Call("UpdateInitialStates"));
         Assert.StartsWith("Error parsing the enum list from settings: ", shown);
         Assert.True(states().Count == 30 && states().All(state => state == unknown));
+    }
+
+    [Fact]
+    public void ConnectShowsPortsReconnectsAndIgnoresKeepAlive()
+    {
+        Connect();
+        CDataClient client = Client();
+        Assert.Equal("Send Port : " + client.dataPortSend + ", Recv Port : " + client.dataPortRecv, Find<TextBox>("txtConnectionStatus").Text);
+        Assert.True(Find<Button>("btnInchMetric").Enabled);
+
+        Click(Find<Button>("cmdConnectToSlave"));
+        WaitFor(() => Find<Button>("cmdConnectToSlave").Text == "Connect");
+        Assert.Equal("Not Connected!", Find<TextBox>("txtConnectionStatus").Text);
+        Assert.False(Find<Button>("btnInchMetric").Enabled);
+
+        // auto connect starts the reconnect timer while offline; its tick connects
+        Find<CheckBox>("chkAutoReconnect").Checked = true;
+        System.Windows.Forms.Timer reconnect = (System.Windows.Forms.Timer)Get("timerReconnect");
+        Assert.True(reconnect.Enabled);
+        Call("timerReconnect_Tick", reconnect, EventArgs.Empty);
+        WaitFor(() => Find<Button>("cmdConnectToSlave").Text == "Disconnect");
+
+        CheckBox ignore = Find<CheckBox>("cbIgnoreKeepAlive");
+        ignore.Checked = true;
+        Assert.False(client.IsKeepAliveEnabled());
+        ignore.Checked = false;
+        Assert.True(client.IsKeepAliveEnabled());
+    }
+
+    [Fact]
+    public void EachKindOfOperatorInputReachesTheStandIn()
+    {
+        Connect();
+        MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+        ButtonDC restore = Find<ButtonDC>("cmdRestore");
+        Ui.Raise(restore, "OnMouseDown", left);
+        Sent("RestoreButton = True");
+        Ui.Raise(restore, "OnMouseUp", left);
+        Sent("RestoreButton = False");
+
+        // GO notifies on release only: the release sends a press of two send periods
+        Control go = Find<ButtonIndicatorDC>("biCmdCycleGo").cButton1;
+        Ui.Raise(go, "OnMouseDown", left);
+        Ui.Raise(go, "OnMouseUp", left);
+        Sent("CycleGoButton = True");
+        Sent("CycleGoButton = False");
+
+        Find<CheckBoxDC>("chkEstopActive1").Checked = true;
+        Sent("EstopActive1 = True");
+
+        SliderDC slider = Find<SliderDC>("sliderX_EHW");
+        slider.Value = 5;
+        Sent("EHWclicksPerSecX = 5");
+        Click(Find<Button>("cmdStopX_EHW"));
+        Sent("EHWclicksPerSecX = 0");
+        slider.Value = -3;
+        Sent("EHWclicksPerSecX = -3");
+        Ui.Raise(slider, "OnMouseUp", left);
+        Sent("EHWclicksPerSecX = 0");
+
+        Click(Find<Button>("btnClick"));
+        Sent("EHWclicksPerSecFP = 5");
+        Sent("EHWclickOnceCmd = 2");
+
+        JogStickDC jog = Find<JogStickDC>("jogStickDC1");
+        typeof(JogStick.CJogStick).GetMethod("JoyStickPositionEvent", Private)
+            .Invoke(jog, new object[] { JogStick.JogStickPositionValue.PositionLeft, JogStick.JogStickState.Pushed });
+        Sent("JogStickLeft = True");
+
+        // a text box sends on Enter; leaving it unsent puts back the value last sent
+        TextBoxDC gear = Find<TextBoxDC>("textBoxDC1");
+        gear.Text = "3";
+        Ui.Raise(gear, "OnKeyPress", new KeyPressEventArgs('\r'));
+        Sent("ActualGear = 3");
+        gear.Text = "9";
+        Ui.Raise(gear, "OnLeave", EventArgs.Empty);
+        Assert.Equal("3", gear.Text);
+
+        // raw counts in hex: no box of the designer uses an X format, so one is set to it here
+        TextBoxDC counts = Find<TextBoxDC>("EHWclickOnceCts");
+        counts.FormatString = "X";
+        counts.Text = "1F";
+        Ui.Raise(counts, "OnKeyPress", new KeyPressEventArgs('\r'));
+        Sent("EHWclickOnceCts = 31");
+    }
+
+    [Fact]
+    public void ValuesTheStandInSendsShow()
+    {
+        Connect();
+        Show("set ControlIsSim bool true", () => Find<CollapsibleGroupBox>("cgrbControl").Text == "Control - SIM");
+        Assert.True(Find<CheckBoxDC>("chkEstopActive1").Enabled);
+        Assert.Equal("Door - REAL", Find<CollapsibleGroupBox>("cgrbDoor").Text);
+        Show("set LogicOutEnable bool true", () => Find<RadioButtonDC>("optLogicOutEnable").Checked);
+        Show("set HomeSwX bool true", () => Find<SwitchSimCntrlDC>("optAxesHomeSwX").Checked);
+        Show("set QuillPositionMm double 12.5", () => Find<TextBoxDC>("txtQuillPositionMm").Text == "12.5000");
+        LedDC red = Find<LedDC>("ledStatusRed");
+        Show("set StatusLightRed bool true", () => red.State == LedCtrl.Leds.CLed.LedState.ON);
+        Assert.Equal(Color.White, red.LedColorOn);
+        Show("set StatusLightType int 2", () => red.LedColorOn == Color.Red);
     }
 }

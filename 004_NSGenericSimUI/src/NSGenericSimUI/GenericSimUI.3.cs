@@ -579,10 +579,8 @@ namespace NSGenericSimUI
             SliderDC fpOverride = sliderFp_EHW;
 
             fpOverride.Value = 5;
-            SupportFunctions.DccSliderValueChanged(fpOverride, DataClient);
             Thread.Sleep(250);
             fpOverride.Value = 0;
-            SupportFunctions.DccSliderValueChanged(fpOverride, DataClient);
             Thread.Sleep(250);
 
             // Throws if the counter text is not an integer.

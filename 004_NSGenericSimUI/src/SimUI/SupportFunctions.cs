@@ -187,14 +187,16 @@ namespace SimUI
         }
 
         /// <summary>
-        /// A button indicator was released: its parameter goes true for two send periods and then
-        /// false, so a release without a press still reaches the server, and the run panel key
-        /// goes up in the master's window.
+        /// A button indicator was released: its parameter goes false after two send periods, and
+        /// true first if no press was passed on, so a release alone still reaches the server; the
+        /// run panel key goes up in the master's window.
         /// </summary>
         public static void DccButtonIsUp(object sender, CDataClient dataClient, IntPtr mastersHandle)
         {
             ButtonIndicatorDC bi = (ButtonIndicatorDC)sender;
-            SetButton(bi.ButtonParamName, bi.ButtonDataType, true, dataClient);
+            // Setting an unsent true again would clear its change flag, and the press would be lost.
+            if (!dataClient.ClientToServerParameters.GetValue<bool>(bi.ButtonParamName))
+                SetButton(bi.ButtonParamName, bi.ButtonDataType, true, dataClient);
             // Give latched data time to be read before setting it back to false
             System.Threading.Thread.Sleep(dataClient.SendThreadDelay * 2);
             SetButton(bi.ButtonParamName, bi.ButtonDataType, false, dataClient);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -22,7 +21,7 @@ public class HWTesterUITests : IDisposable
     HWTesterUI form;
     // the stand-in that a test connects to; stopped after the window's client, whose send thread
     // would otherwise meet a closed port and show a message box
-    Server server;
+    DataClientTests.Server server;
 
     public HWTesterUITests()
     {
@@ -40,41 +39,24 @@ public class HWTesterUITests : IDisposable
         form.Dispose();
     }
 
-    /// <summary>The server stand-in (stubs/DataServer.cs) on 127.0.0.2 and the window's port.</summary>
-    sealed class Server : IDisposable
-    {
-        readonly Process process;
-        readonly BlockingCollection<string> lines = new BlockingCollection<string>();
-
-        public Server()
-        {
-            string exe = Path.Combine(Path.GetDirectoryName(typeof(Server).Assembly.Location), "DataServer.exe");
-            process = Process.Start(new ProcessStartInfo("mono", exe + " 127.0.0.2 38002")
-                { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true });
-            process.OutputDataReceived += (sender, e) => { if (e.Data != null) lines.Add(e.Data); };
-            process.BeginOutputReadLine();
-            Expect("listening on 127.0.0.2:38002");
-        }
-
-        /// <summary>Waits up to 10 s for the line, letting the window run meanwhile.</summary>
-        public void Expect(string line)
-        {
-            string next = null;
-            WaitFor(() => lines.TryTake(out next) && next == line, 10000);
-        }
-
-        public void Set(string line) { process.StandardInput.WriteLine("set " + line); }
-
-        public void Dispose() { process.Kill(); process.WaitForExit(); }
-    }
-
+    /// <summary>Connects the window to the server stand-in on the hardware tester's port.</summary>
     void Connect()
     {
-        server = new Server();
+        server = new DataClientTests.Server(38002);
         Find<TextBox>("txtIpAddress").Text = "127.0.0.2";
         Click(Find<Control>("cmdConnectToSlave"));
         WaitFor(() => Find<Control>("cmdConnectToSlave").Text == "Disconnect");
-        server.Expect("KeepAlive = True");
+    }
+
+    /// <summary>Waits for the stand-in to print that the window sent NAME = VALUE.</summary>
+    void Sent(string line)
+    {
+        DataClientTests.Expect(server.Lines, line);
+    }
+
+    void Set(string line)
+    {
+        server.Process.StandardInput.WriteLine("set " + line);
     }
 
     static HWTesterUI Start()
@@ -217,7 +199,7 @@ public class HWTesterUITests : IDisposable
     {
         Connect();
         Find<CheckBox>("chkCoolantCmd").Checked = true;
-        server.Expect("CoolantCmdOn = True");
+        Sent("CoolantCmdOn = True");
     }
 
     [Fact]
@@ -226,8 +208,8 @@ public class HWTesterUITests : IDisposable
         Connect();
         RadioButton estop = Find<RadioButton>("optEstop1");
         Find<CheckBox>("chkDetectInputChanges").Checked = true;
-        server.Set("EstopNotActive1 bool true");
-        server.Set("LowLevelReadByte1 byte 42");
+        Set("EstopNotActive1 bool true");
+        Set("LowLevelReadByte1 byte 42");
         WaitFor(() => estop.Checked && Find<Control>("txtLowLevelReadByte1").Text == "2A");
         WaitFor(() => estop.BackColor == Color.Yellow);
 
@@ -244,9 +226,9 @@ public class HWTesterUITests : IDisposable
         WaitFor(() => exit.Enabled);
         MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
         Ui.Raise(exit, "OnMouseDown", left);
-        server.Expect("ExitHWTester = True");
+        Sent("ExitHWTester = True");
         Ui.Raise(exit, "OnMouseUp", left);
-        server.Expect("ExitHWTester = False");
+        Sent("ExitHWTester = False");
     }
 
     [Fact]

@@ -5,8 +5,8 @@
 //   mono DataServer.exe ADDRESS PORT
 // It answers "REQ\0" with the two data ports, starts sending after "ACK\0", prints each client
 // parameter as "NAME = VALUE" when its value changes, sends KeepAlive every 100 ms, and sends the
-// parameters typed on standard input as "set NAME TYPE VALUE" (TYPE: bool, byte, int, double,
-// string).
+// parameters typed on standard input as "set NAME TYPE VALUE" (TYPE: bool, byte, ushort,
+// int, uint, double, string).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -147,7 +147,7 @@ static class DataServer
             string[] words = line.Split(new[] { ' ' }, 4);
             if (words.Length < 4 || words[0] != "set")
             {
-                Console.WriteLine("usage: set NAME TYPE VALUE (TYPE: bool, byte, int, double, string)");
+                Console.WriteLine("usage: set NAME TYPE VALUE (TYPE: bool, byte, ushort, int, uint, double, string)");
                 continue;
             }
             string name = words[1], text = words[3];
@@ -159,7 +159,9 @@ static class DataServer
                     {
                         case "bool": serverParameters.AddParameter(name, bool.Parse(text), false); break;
                         case "byte": serverParameters.AddParameter(name, byte.Parse(text), false); break;
+                        case "ushort": serverParameters.AddParameter(name, ushort.Parse(text), false); break;
                         case "int": serverParameters.AddParameter(name, int.Parse(text), false); break;
+                        case "uint": serverParameters.AddParameter(name, uint.Parse(text), false); break;
                         case "double": serverParameters.AddParameter(name, double.Parse(text, CultureInfo.InvariantCulture), false); break;
                         case "string": serverParameters.AddParameter(name, text, false); break;
                         default: throw new FormatException("unknown type " + words[2]);

@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using DataClient;
@@ -143,23 +142,10 @@ public class HWTesterUITests : IDisposable
         }
     }
 
-    [DllImport("__Internal")]
-    static extern int mono_runtime_set_main_args(int argc, string[] argv);
-
     /// <summary>HWTesterUI reads its switches from the process's command line.</summary>
     static HWTesterUI StartWith(params string[] switches)
     {
-        string[] own = Environment.GetCommandLineArgs();
-        string[] args = new[] { own[0] }.Concat(switches).ToArray();
-        mono_runtime_set_main_args(args.Length, args);
-        try
-        {
-            return Start();
-        }
-        finally
-        {
-            mono_runtime_set_main_args(own.Length, own);
-        }
+        return Ui.WithCommandLine(Start, switches);
     }
 
     [Fact]

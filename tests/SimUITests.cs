@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using CollapsibleGroupBoxControl;
@@ -63,23 +62,10 @@ public class SimUITests : IDisposable
         return started;
     }
 
-    [DllImport("__Internal")]
-    static extern int mono_runtime_set_main_args(int argc, string[] argv);
-
     /// <summary>The window reads its switches from the process's command line.</summary>
     static GenericSimUI StartWith(params string[] switches)
     {
-        string[] own = Environment.GetCommandLineArgs();
-        string[] args = new[] { own[0] }.Concat(switches).ToArray();
-        mono_runtime_set_main_args(args.Length, args);
-        try
-        {
-            return Start();
-        }
-        finally
-        {
-            mono_runtime_set_main_args(own.Length, own);
-        }
+        return Ui.WithCommandLine(Start, switches);
     }
 
     T Find<T>(string name, GenericSimUI window = null) where T : Control

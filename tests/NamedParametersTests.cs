@@ -16,7 +16,7 @@ public class NamedParametersTests
         np.SetValueInt("Speed", 7);
         Assert.True(np.GetParameterHasChanged("Speed"));
         np.SetValueInt("Speed", 7);
-        Assert.False(np.GetParameterHasChanged("Speed"));
+        Assert.True(np.GetParameterHasChanged("Speed"));
 
         np.IncrementCounter("Speed", CounterType.SEND_COUNTER);
         np.IncrementCounter("Speed", CounterType.SEND_COUNTER);

@@ -195,9 +195,9 @@ public class NamedParameters
 		if(!CheckParameterGoodAndThrow(paramName)) { return; }
 
 		T prevVal = parameters[paramName].GetValue<T>();
-		// Every call overwrites the flag, so setting a value equal to the current one clears an
-		// earlier change. ByteArray values are compared by reference, not content.
-		SetParameterHasChanged(paramName, EqualityComparer<T>.Default.Equals(prevVal, value) ? false : true);
+		// A differing value sets the flag, and setting a value equal to the current one leaves
+		// it as it is. ByteArray values are compared by reference, not content.
+		if(!EqualityComparer<T>.Default.Equals(prevVal, value)) { SetParameterHasChanged(paramName, true); }
 		parameters[paramName].SetValue<T>(value);
 		// The name is set again after every value update.
 		parameters[paramName].SetName(paramName);

@@ -352,8 +352,6 @@ namespace CollapsibleGroupBoxControl
             this.DrawIcon(grfx, m_Icon, iconrect, state);
             this.DrawText(grfx, this.Text, this.Font, textrect, m_Renderer.GetColor(ColorProperty.TextColor), this.BackColor, textflags);
             this.DrawBackground(grfx, drawrect, textrect, m_Icon.Width, textflags);
-
-            grfx.Dispose();
         }
 
         /// <summary>

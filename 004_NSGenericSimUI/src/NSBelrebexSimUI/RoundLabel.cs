@@ -41,9 +41,8 @@ namespace NSBelrebexSimUI
                 using (Pen pen = new Pen(this.BackColor, 1F))
                     e.Graphics.DrawPath(pen, pth);
 
-                // Text is centred vertically in the whole client area, but only the part inside
-                // the header strip shows.
-                TextRenderer.DrawText(e.Graphics, this.Text, this.Font, this.ClientRectangle, this.ForeColor, TextFormatFlags.VerticalCenter);
+                // Text is centred vertically in the header strip, so it shows inside the clip.
+                TextRenderer.DrawText(e.Graphics, this.Text, this.Font, rectF2, this.ForeColor, TextFormatFlags.VerticalCenter);
                 e.Graphics.SetClip(prevClip);
 
                 using (Pen pen = new Pen(this.BackColor, 1F))

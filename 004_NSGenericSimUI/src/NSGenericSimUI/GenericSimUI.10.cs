@@ -290,9 +290,10 @@ namespace NSGenericSimUI
           else if (cntrlDC.DataType == "int")
           {
             int intVal = 0;
-            if (int.TryParse(cntrlDC.Text, out intVal))
+            if (cntrlDC.ActualValue.HasValue || int.TryParse(cntrlDC.Text, out intVal))
             {
-              value = intVal;
+              // ActualValue holds the unrounded value, so a truncated display is not converted back.
+              value = cntrlDC.ActualValue.HasValue ? (double)cntrlDC.ActualValue : intVal;
               if (cntrlDC.InchMetricNeeded)
               {
                 if (IsMetricMode == false) value /= 25.4; else value *= 25.4;

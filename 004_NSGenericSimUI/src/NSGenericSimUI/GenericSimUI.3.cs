@@ -206,8 +206,8 @@ namespace NSGenericSimUI
             // Add to GDI manually
             AddFontMemResourceEx(data, (uint)SimUI.Properties.Resources.swissk.Length, IntPtr.Zero, ref cFonts);
 
-            // release the unsafe memory
-            Marshal.FreeCoTaskMem(data);
+            // release the unsafe memory once the form is disposed, since the collection reads it while the fonts are in use
+            this.Disposed += delegate { Marshal.FreeCoTaskMem(data); data = IntPtr.Zero; };
 
             // Families[0] assumes the resource holds at least one font family; an empty collection
             // would throw here.
@@ -448,6 +448,16 @@ namespace NSGenericSimUI
             // offline.
             if (cmdConnectToSlave.Text == "Connect")
             {
+                IPAddress parsedAddress;
+                if (!IPAddress.TryParse(this.txtIpAddress.Text, out parsedAddress))
+                {
+                    if (sender != timerReconnect)
+                    {
+                        MessageBox.Show("Invalid IP address: " + this.txtIpAddress.Text);
+                    }
+                    return;
+                }
+
                 this.DataClient.UseSendThread = true;
                 this.DataClient.SendThreadDelay = 75;
                 this.DataClient.ClientToServerParameters.IsOkToCollect(true);
@@ -457,8 +467,8 @@ namespace NSGenericSimUI
                 this.DataClient.SetClientName("SimUI");
                 this.DataClient.StartDataClient(null);
                 // The server address is set before StartConnect. An invalid address in the text
-                // box makes IPAddress.Parse throw.
-                this.DataClient.serverAddress = IPAddress.Parse(this.txtIpAddress.Text);
+                // box stops the connect attempt above.
+                this.DataClient.serverAddress = parsedAddress;
                 this.DataClient.StartConnect();
 
                 timerDisplayUpdate.Enabled = true;

@@ -115,12 +115,15 @@ namespace NSGenericSimUI
                 SetTextColor(System.Drawing.Color.Yellow, txtConnectionStatus);
 
                 // no leds in client-to-server data 
-                Message m = new Message();
-                // An LParam of zero fails every bit test in the decode, so each lamp goes off. SET
-                // pushes that all-off state to the on-screen controls, on both the VMC path and
-                // the other path.
-                m.LParam = new IntPtr(0); // no leds --> all off
-                ProcessRunPanelLeds(ref m, SupportFunctions.FPLedType.SET);
+                this.Invoke((Action)(() =>
+                {
+                    Message m = new Message();
+                    // An LParam of zero fails every bit test in the decode, so each lamp goes off. SET
+                    // pushes that all-off state to the on-screen controls, on both the VMC path and
+                    // the other path.
+                    m.LParam = new IntPtr(0); // no leds --> all off
+                    ProcessRunPanelLeds(ref m, SupportFunctions.FPLedType.SET);
+                }));
 
                 // set status light type to generic (0)
                 StatusLightType = 0;
@@ -128,7 +131,7 @@ namespace NSGenericSimUI
                 // UpdateStatusLightSettings runs, so the settings are rebuilt from the generic
                 // type.
                 DataClient.ServerToClientParameters.SetValue<int>("StatusLightType", 0);
-                UpdateStatusLightSettings();
+                this.Invoke((Action)UpdateStatusLightSettings);
 
                 connectionStatus = ConnectionStatus.NOT_CONNECTED; 
             }
@@ -158,10 +161,14 @@ namespace NSGenericSimUI
         /// <param name="e"></param>
         private void cmdSetOfflineMachineIdKey_Click(object sender, EventArgs e)
         {
-            // Empty or non-numeric text throws FormatException and a value outside the Int32 range
-            // throws OverflowException. Neither is caught here. The key is written to the registry
+            // Empty or non-numeric text, or a value outside the Int32 range, is ignored and nothing
+            // is applied. The key is written to the registry
             // before SetIsMachiningCenter applies it.
-            int machineIdKey = Convert.ToInt32(txtOfflineMachineIdKey.Text);
+            int machineIdKey;
+            if (!int.TryParse(txtOfflineMachineIdKey.Text, out machineIdKey))
+            {
+                return;
+            }
             SupportFunctions.SetMachineIdKeyToRegistry(machineIdKey, true);
             SetIsMachiningCenter(machineIdKey);
 

@@ -393,6 +393,8 @@ public class SimUITests : IDisposable
 
         Find<CheckBoxDC>("chkEstopActive1").Checked = true;
         Sent("EstopActive1 = True");
+        Find<CheckBoxDC>("chkSpindleIndexProxFault").Checked = true;
+        Sent("SpindleIndexProxFault = True");
 
         SliderDC slider = Find<SliderDC>("sliderX_EHW");
         slider.Value = 5;

@@ -76,6 +76,7 @@ namespace NSGenericSimUI
             this.chkSpindleIndexProxFault.Size = new System.Drawing.Size(173, 24);
             this.chkSpindleIndexProxFault.TabIndex = 89;
             this.chkSpindleIndexProxFault.Text = "Spindle Index Prox Fault";
+            this.chkSpindleIndexProxFault.CheckedChanged += new System.EventHandler(this.chkCheckBoxDC_CheckedChanged);
             // 
             // chkSpindleHoldMode
             // 

@@ -643,10 +643,10 @@ namespace SimUI
                         }
                         break;
                     case "byte":
-                        // byte and ushort parse the box text directly, not valueInInvariantFormat.
+                        // byte and ushort parse valueInInvariantFormat, like int and double.
                         // Values outside 0–255 or 0–65535 fail TryParse and restore the box
                         // instead of being sent.
-                        if (byte.TryParse(txt.Text, numberStyle, provider, out byteValue))
+                        if (byte.TryParse(valueInInvariantFormat, numberStyle, provider, out byteValue))
                         {
                             this.DataClient.ClientToServerParameters.SetValue<byte>(txt.ParamName, byteValue);
                         }
@@ -656,7 +656,7 @@ namespace SimUI
                         }
                         break;
                     case "ushort":
-                        if (ushort.TryParse(txt.Text, numberStyle, provider, out ushortValue))
+                        if (ushort.TryParse(valueInInvariantFormat, numberStyle, provider, out ushortValue))
                         {
                             this.DataClient.ClientToServerParameters.SetValue<ushort>(txt.ParamName, ushortValue);
                         }

@@ -468,8 +468,6 @@ namespace SimUI
                 false, false);
             DataClient.ServerToClientParameters.AddParameter<bool>("ToolOffset4",
                 false, false);
-            DataClient.ServerToClientParameters.AddParameter<bool>("PowerResetRelay",
-                false, false);
             DataClient.ServerToClientParameters.AddParameter<bool>("EStopRelay1",
                 false, false);
             DataClient.ServerToClientParameters.AddParameter<bool>("EStopRelay2",

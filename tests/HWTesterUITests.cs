@@ -265,6 +265,9 @@ public class HWTesterUITests : IDisposable
         Assert.Equal(3, sent.GetValue<int>("LowLevelReadByteCount"));
         Assert.Equal(new[] { true, true, true, false },
             Enumerable.Range(1, 4).Select(i => Find<Control>("txtLowLevelReadByte" + i).Visible));
+        count.Text = "1";
+        Ui.Raise(count, "OnKeyPress", new KeyPressEventArgs('2'));   // a digit before Enter stays
+        Assert.Equal("1", count.Text);
 
         Click(Find<Control>("cmdReadRegister"));
         Click(Find<Control>("cmdReadRegister"));

@@ -525,13 +525,14 @@ namespace SimUI
         }
         /// <summary>
         /// KeyPress fires before the character is inserted, so the visibility update sees the text
-        /// as it was before this key. RestoreValue then reloads the stored value.
+        /// as it was before this key. On Enter, RestoreValue then reloads the stored value.
         /// </summary>
         private void txtLowLevelReadByteCount_KeyPress(object sender, KeyPressEventArgs e)
         {
             txtRawCmdCounts_KeyPress(sender, e);
             txtLowLevelReadUpdateDisplay();
-            txtCmdLostFocus(sender, e);
+            if (e.KeyChar == '\r')
+                txtCmdLostFocus(sender, e);
         }
         /// <summary>
         /// Text that does not parse leaves visibility unchanged. A count of 0 or below hides all

@@ -60,6 +60,8 @@ namespace JogStick
         {
             Position = position;
             State = state;
+            this.JogStickPositionValue = position;
+            this.JogStickState = state;
         }
 
         public JogStickPositionValue JogStickPositionValue { get; private set; }
@@ -536,6 +538,7 @@ namespace JogStick
         private void label_MouseDown(object sender, MouseEventArgs e)
         {
             Label l = sender as Label;
+            this.state = JogStickState.Pushed;
 
             if (l.Name == "lblRight")
             {
@@ -574,6 +577,7 @@ namespace JogStick
             // lock is not cleared here.
             MouseCurrPos = MouseDownPos;
 
+            this.state = JogStickState.Released;
             JoyStickPositionEvent(JogStickPositionValue.Centered, this.state);
             this.mouseIsDown = false;
 

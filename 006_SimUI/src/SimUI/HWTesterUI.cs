@@ -195,6 +195,12 @@ namespace SimUI
 		        // connection, and any other caption takes the disconnect path.
 		        if (cmdConnectToSlave.Text == "Connect")
 		        {
+		            IPAddress serverAddress;
+		            if (!IPAddress.TryParse(txtIpAddress.Text, out serverAddress))
+		            {
+		                MessageBox.Show("Invalid IP address: " + txtIpAddress.Text);
+		                return;
+		            }
 		            DataClient.UseSendThread = true;
 		            // The send thread delay of 50 ms is separate from the 100 ms SendDataInterval
 		            // given to the constructor.
@@ -210,7 +216,7 @@ namespace SimUI
 		            DataClient.StartDataClient((Bindings)null); //Actually initializes and starts the client real time sending thread
 
 		            // Set ServerAddress based on textbox
-		            DataClient.serverAddress = IPAddress.Parse(txtIpAddress.Text);
+		            DataClient.serverAddress = serverAddress;
 
 		            // Start command
 		            DataClient.StartConnect();

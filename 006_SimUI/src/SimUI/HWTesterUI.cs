@@ -461,8 +461,7 @@ namespace SimUI
             optSpare2Input.Text = "Open Frame Tester";
             // This assignment runs after the "Spare" text above, so this text is what appears.
             chkLubePumpOnCmd.Text = "Lube Pump Cmd On (SPARE OUT)";
-            // UseInverse is set here, but RestoreDefaultLabels restores only text. After this
-            // model is chosen, these controls stay inverted when another model is selected later.
+            // UseInverse is set here; RestoreDefaultLabels clears it again when another model is chosen.
             optSpindleForwardRelay.UseInverse = true;
             optSpindleReverseRelay.UseInverse = true;
             optLatheGear1.UseInverse = true;

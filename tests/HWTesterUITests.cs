@@ -13,7 +13,7 @@ using Microsoft.Win32;
 using SimUI;
 using Xunit;
 
-/// <summary>The Hardware Tester UI's jobs, through the window as Program.Main starts it.</summary>
+/// <summary>What the Hardware Tester UI does, through the window as Program.Main starts it.</summary>
 public class HWTesterUITests : IDisposable
 {
     const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic;

@@ -15,7 +15,7 @@ using NSGenericSimUI;
 using SimUI;
 using Xunit;
 
-/// <summary>The Sim UI's jobs, through the window as Program.Main starts it.</summary>
+/// <summary>What the Sim UI does, through the window as Program.Main starts it.</summary>
 public class SimUITests : IDisposable
 {
     const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;

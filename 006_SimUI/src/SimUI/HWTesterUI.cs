@@ -210,7 +210,7 @@ namespace SimUI
 		            // already collects.
 		            DataClient.ClientToServerParameters.IsOkToCollect(true); //
 
-		            DataClient.connectToPort = 38002;
+		            DataClient.connectToPort = HWTesterUIconnectPort;
 		            // The address is assigned after the client starts but before StartConnect,
 		            // which is the call that uses it.
 		            DataClient.StartDataClient((Bindings)null); //Actually initializes and starts the client real time sending thread

@@ -188,7 +188,7 @@ namespace NSGenericSimUI
 
         private void txtOfflineMachineIdKey_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 13) // Enter key
+            if (e.KeyCode == Keys.Enter)
             {
                 cmdSetOfflineMachineIdKey_Click(sender, e);
 

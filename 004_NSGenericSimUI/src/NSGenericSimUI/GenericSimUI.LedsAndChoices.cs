@@ -550,7 +550,7 @@ namespace NSGenericSimUI
             // I think this is supposed to be SendMessage...but our messaging handler 
             // doesnt do the same things after that.
             result = SupportFunctions.PostMessage(HWND_BROADCAST,
-                                                (UInt32)windowMsg,
+                                                windowMsg,
                                                 IntPtr.Zero,
                                                 IntPtr.Zero);
             // PostMessage returns as soon as the message is queued, so true means the broadcast
@@ -575,7 +575,7 @@ namespace NSGenericSimUI
             // I think this is supposed to be SendMessage...but our messaging handler 
             // doesnt do the same things after that.
             result = SupportFunctions.PostMessage(HWND_BROADCAST,
-                                                (UInt32)windowMsg,
+                                                windowMsg,
                                                 IntPtr.Zero,
                                                 IntPtr.Zero);
             if (result != true)

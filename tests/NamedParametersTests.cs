@@ -78,6 +78,17 @@ public class NamedParametersTests
         byte[] bytes = trip("ba").baValue.b;
         Assert.Equal(new byte[] { 1, 200 }, new[] { bytes[0], bytes[49] });
 
+        // a second parameter written behind the first leaves the first one's counts alone
+        np.GetParameterObject("i", ref po);
+        byte[] buffer = new byte[2 * po.Length()];
+        int used = po.ParameterToBuffer(buffer, 0);
+        np.GetParameterObject("d", ref po);
+        po.ParameterToBuffer(buffer, used);
+        ParameterObject first = new ParameterObject();
+        bool more;
+        first.BufferToParameter(buffer, 0, out more);
+        Assert.Equal(0, first.recvCount);
+
         np.SetValue<long>("l", 1L << 40);
         np.GetParameterObject("l", ref po);
         Assert.Throws<OverflowException>(() => po.ParameterToBuffer(new byte[po.Length()], 0));

@@ -355,7 +355,7 @@ public class ParameterObject
     public int ParameterToBuffer(byte[] buffer, int startBufferPos) {
         int bufferPos = startBufferPos;
         // indicate parameter exists, not NULL parameter which is -1
-        buffer[0] = 0xFF;
+        buffer[startBufferPos] = 0xFF;
         Buffer.BlockCopy(BitConverter.GetBytes(recvCount), 0, buffer, bufferPos, Marshal.SizeOf(recvCount));
         bufferPos += Marshal.SizeOf(recvCount);
 

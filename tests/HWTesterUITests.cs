@@ -118,21 +118,21 @@ public class HWTesterUITests : IDisposable
         Assert.Equal("Param: <bool>ServoEnableX\nDir: GUI to HW Tester", tips.GetToolTip(Find<Control>("chkServerDriveEnabledX")));
         Assert.StartsWith("Param: <byte>LowLevelReadByte1\nDir: HW Tester to GUI", tips.GetToolTip(Find<Control>("txtLowLevelReadByte1")));
 
-        // the machine's installation says offline (centred window) or live (fixed size)
+        // the machine's installation says offline (centred window) or live (fixed size); no value is live
         RegistryKey key = Registry.CurrentUser.CreateSubKey("SOFTWARE\\SWI\\PT10");
         object saved = key.GetValue("IsOffline");
         try
         {
-            foreach (int offline in new[] { 0, 1 })
+            foreach (int? offline in new int?[] { 0, 1, null })
             {
-                key.SetValue("IsOffline", offline, RegistryValueKind.DWord);
+                if (offline == null) key.DeleteValue("IsOffline"); else key.SetValue("IsOffline", offline, RegistryValueKind.DWord);
                 using (HWTesterUI window = new HWTesterUI())
                 {
-                    if (offline == 0)
+                    if (offline != 1)
                         Assert.Equal(new Size(1360, 768), window.Size);
                     else
                         Assert.Equal(FormStartPosition.CenterScreen, window.StartPosition);
-                    Assert.Equal(offline == 0 ? FormWindowState.Maximized : FormWindowState.Normal, window.WindowState);
+                    Assert.Equal(offline != 1 ? FormWindowState.Maximized : FormWindowState.Normal, window.WindowState);
                 }
             }
         }

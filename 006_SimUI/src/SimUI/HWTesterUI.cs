@@ -168,13 +168,14 @@ namespace SimUI
 
         /// <summary>
         /// Reads the DWORD "IsOffline" from HKCU\SOFTWARE\SWI\PT10. Zero means live, and any other
-        /// value means offline. The cast needs the value to be stored as an integer type.
+        /// value means offline. A missing key or value reads as 0. The cast needs the value to be
+        /// stored as an integer type.
         /// </summary>
         public static bool IsOffline()
         {
             Microsoft.Win32.RegistryKey key;
             key = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("SOFTWARE\\SWI\\PT10", false);
-            var test = (int)key.GetValue("IsOffline");
+            var test = (int)(key?.GetValue("IsOffline", 0) ?? 0);
 
             // Only exactly 0 selects live mode. For example, 1 or 2 both select offline.
             if (test == 0) return false; // Starts in Live mode

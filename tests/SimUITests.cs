@@ -390,6 +390,10 @@ public class SimUITests : IDisposable
         Ui.Raise(go, "OnMouseUp", left);
         Sent("CycleGoButton = True");
         Sent("CycleGoButton = False");
+        Control rsg = Find<ButtonIndicatorDC>("biCmdRSG").cButton1;
+        Ui.Raise(rsg, "OnMouseDown", left);
+        Ui.Raise(rsg, "OnMouseUp", left);
+        Sent("RsgButton = True");
 
         Find<CheckBoxDC>("chkEstopActive1").Checked = true;
         Sent("EstopActive1 = True");

@@ -307,7 +307,7 @@ namespace NSGenericSimUI
                 this.biCmdRSG.ButtonColor = global::System.Drawing.SystemColors.ControlDarkDark;
                 this.biCmdRSG.ButtonDataType = "bool";
                 this.biCmdRSG.ButtonFont = new System.Drawing.Font("Microsoft Sans Serif", 12F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-                this.biCmdRSG.ButtonParamName = "CycleStopButton";
+                this.biCmdRSG.ButtonParamName = "RsgButton";
                 this.biCmdRSG.ButtonText = "RSG";
                 this.biCmdRSG.LedBackColor = global::System.Drawing.Color.Red;
                 this.biCmdRSG.LedColorOff = global::System.Drawing.Color.DimGray;

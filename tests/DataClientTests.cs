@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.InteropServices;
@@ -93,6 +95,9 @@ public class DataClientTests
                 client = Connect(server, gui, received);
                 quiet = Connect(quietServer, quietGui, new BlockingCollection<string>());
                 quiet.DisableKeepAlive();
+                List<long> quietChecks = new List<long>();
+                Stopwatch clock = Stopwatch.StartNew();
+                quiet.OnPBEvent += (sender, e) => { lock (quietChecks) quietChecks.Add(clock.ElapsedMilliseconds); };
 
                 client.ClientToServerParameters.SetValue<int>("Speed", 42);
                 Expect(server.Lines, "Speed = 42");
@@ -112,6 +117,8 @@ public class DataClientTests
                 Thread.Sleep(600);
                 Assert.Empty(quietGui);
                 Assert.True(quiet.tDataRecvThread.IsAlive);
+                // the checks keep their 500 ms pace after the link is marked lost
+                lock (quietChecks) Assert.All(quietChecks.Skip(1).Zip(quietChecks, (next, last) => next - last), gap => Assert.True(gap >= 400, gap + " ms"));
             }
             finally
             {
@@ -120,5 +127,39 @@ public class DataClientTests
                 Kill(quiet);
             }
         }
+    }
+
+    [Fact]
+    public void ConnectingAgainEndsTheOldLinkThenResendsAllValues()
+    {
+        using (Server server = new Server())
+        using (Server next = new Server())
+        {
+            BlockingCollection<bool> gui = new BlockingCollection<bool>();
+            CDataClient client = null;
+            try
+            {
+                client = Connect(server, gui, new BlockingCollection<string>());
+                Thread oldKeepAlive = client.tKeepAliveThread;
+                // the new connection waits for the old link's keep-alive loss, which gives it up
+                client.StartConnect();
+                Assert.True(oldKeepAlive.Join(15000), "the old keep-alive thread did not end");
+
+                // a pass skipped while values are collected leaves the full resend to the next one
+                client.connectToPort = next.Port;
+                client.ClientToServerParameters.IsCollecting(true);
+                client.StartConnect();
+                Expect(gui, true);
+                Thread.Sleep(300);
+                client.ClientToServerParameters.IsCollecting(false);
+                Expect(next.Lines, "Speed = 0");
+            }
+            finally
+            {
+                Kill(client);
+            }
+        }
+        // before connecting, a send shows its failure
+        Assert.Contains("NullReferenceException", SimUITests.ClosingMessageBox(() => new CDataClient(true).SendData()));
     }
 }

@@ -97,7 +97,7 @@ public class SimUITests : IDisposable
     }
 
     /// <summary>Runs action and closes the message box it shows; returns the box's text.</summary>
-    static string ClosingMessageBox(Action action)
+    internal static string ClosingMessageBox(Action action)
     {
         string text = null;
         System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };

@@ -376,7 +376,10 @@ namespace DataClient
                         tDataSendThread.Start();
                     }                
 
-                    while (KeepAliveThreadStatus != ThreadStatus.Dead) Thread.Sleep(1);
+                    // A Disconnect run by the previous keep-alive thread aborts this wait, and the
+                    // connection is given up.
+                    while (KeepAliveThreadStatus != ThreadStatus.Dead && ConnectThreadStatus != ThreadStatus.Abort) Thread.Sleep(1);
+                    if (ConnectThreadStatus == ThreadStatus.Abort) break;
 
                     KeepAliveThreadStatus = ThreadStatus.Starting;
                     tKeepAliveThread = new Thread(KeepAliveThread);
@@ -461,7 +464,7 @@ namespace DataClient
 
                                 // With keep-alive disabled, the link is still reported as not
                                 // alive, but this thread keeps running and no disconnect follows.
-                                if (!IsKeepAliveEnabled()) continue;
+                                if (!IsKeepAliveEnabled()) { timerThread.Restart(); continue; }
                                 else
                                 {
                                     if( OnGUIEvent!=null )
@@ -674,19 +677,19 @@ namespace DataClient
                     ClientToServerParameters.GetParameterObject("InitialValues", ref PO);
                     bufferLen = PO.ParameterToBuffer(send_buffer, 0);
                     sendClient.Send(send_buffer, bufferLen);
+
+                    // Cleared after a pass that ran, so the send-all behaviour of a new connection
+                    // covers its first full pass only.
+                    IsNewConnection = false;
                  }
 
                 ClientToServerParameters.IsOkToCollect(true);
-
-                // Cleared after every call, so the send-all behaviour of a new connection covers
-                // one call only.
-                IsNewConnection = false;
             }
 
             catch (Exception e)
             {
                 string errString = e.ToString();
-                errString = errString + "\n\nsendClient: " + sendClient.ToString();
+                errString = errString + "\n\nsendClient: " + sendClient;
                 errString = errString + "\nbuffer size: " + send_buffer.Length;
                 errString = errString + "\nbufferLen: " + bufferLen;
 

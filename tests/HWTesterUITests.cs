@@ -47,10 +47,15 @@ public class HWTesterUITests : IDisposable
         WaitFor(() => Find<Control>("cmdConnectToSlave").Text == "Disconnect");
     }
 
-    /// <summary>Waits for the stand-in to print that the window sent NAME = VALUE.</summary>
+    /// <summary>
+    /// Waits for the stand-in to print that the window sent NAME = VALUE, then for the send pass
+    /// to clear NAME's change flag: a change made before that is cleared with it and not sent.
+    /// </summary>
     void Sent(string line)
     {
         DataClientTests.Expect(server.Lines, line);
+        string name = line.Substring(0, line.IndexOf(" = "));
+        WaitFor(() => !Client().ClientToServerParameters.GetParameterHasChanged(name));
     }
 
     void Set(string line)

@@ -140,10 +140,15 @@ public class SimUITests : IDisposable
         WaitFor(() => Find<Button>("cmdConnectToSlave").Text == "Disconnect");
     }
 
-    /// <summary>Waits for the stand-in to print that the window sent NAME = VALUE.</summary>
+    /// <summary>
+    /// Waits for the stand-in to print that the window sent NAME = VALUE, then for the send pass
+    /// to clear NAME's change flag: a change made before that is cleared with it and not sent.
+    /// </summary>
     void Sent(string line)
     {
         DataClientTests.Expect(server.Lines, line);
+        string name = line.Substring(0, line.IndexOf(" = "));
+        WaitFor(() => !Client().ClientToServerParameters.GetParameterHasChanged(name));
     }
 
     /// <summary>Sends a value from the stand-in and waits until the window shows it.</summary>

@@ -6,6 +6,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
@@ -66,7 +67,18 @@ public class DataClientTests
         client.StartDataClient(null);
         client.StartConnect();
         Expect(gui, true);
+        WaitUntilStarted(client);
         return client;
+    }
+
+    /// <summary>
+    /// Waits until the receive, send and keep-alive threads have set Running: KillThread passes
+    /// over a thread that has not, and it then outlives the connection.
+    /// </summary>
+    internal static void WaitUntilStarted(CDataClient client)
+    {
+        WaitUntil(() => new[] { "RecvThreadStatus", "SendThreadStatus", "KeepAliveThreadStatus" }.All(status =>
+            (ThreadStatus)typeof(CDataClient).GetField(status, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(client) == ThreadStatus.Running));
     }
 
     /// <summary>Kill as the windows call it, on their Disconnect button and when they close.</summary>

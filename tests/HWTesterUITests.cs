@@ -45,6 +45,7 @@ public class HWTesterUITests : IDisposable
         Find<TextBox>("txtIpAddress").Text = "127.0.0.2";
         Click(Find<Control>("cmdConnectToSlave"));
         WaitFor(() => Find<Control>("cmdConnectToSlave").Text == "Disconnect");
+        DataClientTests.WaitUntilStarted(Client());
     }
 
     /// <summary>

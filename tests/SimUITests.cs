@@ -138,6 +138,7 @@ public class SimUITests : IDisposable
         Find<TextBox>("txtIpAddress").Text = "127.0.0.2";
         Click(Find<Button>("cmdConnectToSlave"));
         WaitFor(() => Find<Button>("cmdConnectToSlave").Text == "Disconnect");
+        DataClientTests.WaitUntilStarted(Client());
     }
 
     /// <summary>

@@ -72,6 +72,17 @@ public class DataClientTests
     }
 
     /// <summary>
+    /// Waits for the stand-in to print that the client sent NAME = VALUE, then for the send pass
+    /// to clear NAME's change flag: a change made before that is cleared with it and not sent.
+    /// </summary>
+    internal static void Sent(Server server, CDataClient client, string line)
+    {
+        Expect(server.Lines, line);
+        string name = line.Substring(0, line.IndexOf(" = "));
+        WaitUntil(() => !client.ClientToServerParameters.GetParameterHasChanged(name));
+    }
+
+    /// <summary>
     /// Waits until the receive, send and keep-alive threads have set Running: KillThread passes
     /// over a thread that has not, and it then outlives the connection.
     /// </summary>

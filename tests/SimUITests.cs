@@ -141,15 +141,10 @@ public class SimUITests : IDisposable
         DataClientTests.WaitUntilStarted(Client());
     }
 
-    /// <summary>
-    /// Waits for the stand-in to print that the window sent NAME = VALUE, then for the send pass
-    /// to clear NAME's change flag: a change made before that is cleared with it and not sent.
-    /// </summary>
+    /// <summary>Waits until the window has sent NAME = VALUE (see DataClientTests.Sent).</summary>
     void Sent(string line)
     {
-        DataClientTests.Expect(server.Lines, line);
-        string name = line.Substring(0, line.IndexOf(" = "));
-        WaitFor(() => !Client().ClientToServerParameters.GetParameterHasChanged(name));
+        DataClientTests.Sent(server, Client(), line);
     }
 
     /// <summary>Sends a value from the stand-in and waits until the window shows it.</summary>
